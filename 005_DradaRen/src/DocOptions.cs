@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Microsoft.Win32;
 
 namespace DradaRen
 {

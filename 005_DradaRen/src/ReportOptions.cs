@@ -66,7 +66,7 @@ namespace DradaRen
                EJ_MMSK_REPORT_FLAG_NOT_NULL, "IDS_EJ_MMSK_REPORT_FLAG_NOT_NULL",
                EJ_MMSK_REPORT_FLAG_BY_USR, "IDS_EJ_MMSK_REPORT_FLAG_BY_USR",
                EJ_MMSK_REPORT_FLAG_BY_DPT, "IDS_EJ_MMSK_REPORT_FLAG_BY_DPT",
-               EJ_MMSK_REPORT_FLAG_BY_TAX, "IDS_EJ_MMSK_REPORT_FLAG_BY_TAX")]
+               EJ_MMSK_REPORT_FLAG_BY_TAX, "IDS_EJ_MMSK_REPORT_FLAG_TAX")]
         [TypeConverter(typeof(Int32HexTypeConverter))]
         public int XReportFlags
         {
