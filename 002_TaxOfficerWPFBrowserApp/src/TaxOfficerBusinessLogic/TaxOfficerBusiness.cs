@@ -987,6 +987,13 @@ namespace TaxOfficerBusinessLogic
                 return ((ItemString)(ReregCMD.Items[0])).MaxLength;
             }
         }
+        public int NIPasswordLength
+        {
+            get
+            {
+                return ((ItemString)(ReregCMD.Items[2])).MaxLength;
+            }
+        }
 
         public OPOSFiscalPrinter CO
         {

@@ -1,6 +1,5 @@
 using OposFiscalPrinter_CCO;
 using System.ComponentModel;
-using LanvarelHelper;
 
 namespace OPOS
 {

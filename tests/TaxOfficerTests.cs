@@ -1,0 +1,161 @@
+using System;
+using Microsoft.Win32;
+using TaxOfficerBusinessLogic;
+using Xunit;
+
+/// <summary>The tax officer's jobs through TaxOfficerBusiness and the printer stand-in.</summary>
+public class TaxOfficerTests
+{
+    static RegistryKey Hid()
+    {
+        TestRegistry.Use();
+        return Registry.LocalMachine.CreateSubKey(@"SOFTWARE\OLEforRetail\ServiceOPOS\FiscalPrinter\VelteRoTK\HID");
+    }
+
+    static TaxOfficerBusiness Connected()
+    {
+        using (RegistryKey hid = Hid())
+        {
+            hid.SetValue("ZReportFlags", 0x201, RegistryValueKind.DWord);
+            hid.SetValue("FiscalReportFlags", 0, RegistryValueKind.DWord);
+            hid.SetValue("CutterInfo", 0, RegistryValueKind.DWord);
+        }
+        TaxOfficerBusiness tob = new TaxOfficerBusiness();
+        tob.Connect(TestRegistry.Device);
+        return tob;
+    }
+
+    static TaxOfficerBusiness AfterZ()
+    {
+        TaxOfficerBusiness tob = Connected();
+        tob.ZReport();
+        return tob;
+    }
+
+    static TaxOfficerBusiness LoggedIn()
+    {
+        TaxOfficerBusiness tob = Connected();
+        Assert.True(tob.NILogin("000000"));
+        return tob;
+    }
+
+    [Fact]
+    public void ConnectUnregisteredName()
+    {
+        TestRegistry.Use();
+        Exception ex = Assert.Throws<Exception>(() => new TaxOfficerBusiness().Connect("NoSuchPrinter"));
+        Assert.StartsWith("REGBADNAME", ex.Message);
+    }
+
+    [Fact]
+    public void Status()
+    {
+        TaxOfficerBusiness tob = Connected();
+        tob.RefreshStatus();
+        Assert.Contains("Смена                           : Закрыта", tob.GetStatus());
+        tob.TestSale(1, 10);
+        tob.RefreshStatus();
+        Assert.Contains("Смена                           : Открыта", tob.GetStatus());
+    }
+
+    [Fact]
+    public void XReport()
+    {
+        Connected().XReport();
+    }
+
+    [Fact]
+    public void ZReportCountsShiftAndKeepsFlags()
+    {
+        TaxOfficerBusiness tob = Connected();
+        int last = tob.LastDayNum;
+        tob.ZReport();
+        Assert.Equal(last + 1, tob.LastDayNum);
+        Assert.Equal(0x201, (int)Hid().GetValue("ZReportFlags"));
+    }
+
+    [Fact]
+    public void SetAndGetDateTime()
+    {
+        TaxOfficerBusiness tob = Connected();
+        tob.SetDateTime("010220301230");
+        Assert.Equal(new DateTime(2030, 2, 1, 12, 30, 0), tob.GetDateTime());
+    }
+
+    [Fact]
+    public void TestSaleAndZeroSale()
+    {
+        TaxOfficerBusiness tob = Connected();
+        tob.TestSale(2, 15.5m);
+        tob.TestSale(0, 0);
+    }
+
+    [Fact]
+    public void EKLZActivateReportAndClose()
+    {
+        TaxOfficerBusiness tob = Connected();
+        tob.EKLZActivate();
+        tob.EKLZActivateReport();
+        tob.EKLZClose();
+    }
+
+    [Fact]
+    public void EKLZReportByShifts()
+    {
+        TaxOfficerBusiness tob = AfterZ();
+        tob.EKLZDayDayRep(true, 1, 1);
+        Assert.Contains("OPOS_E_ILLEGAL", Assert.Throws<Exception>(() => tob.EKLZDayDayRep(false, 1, 2)).Message);
+    }
+
+    [Fact]
+    public void EKLZReportByDates()
+    {
+        TaxOfficerBusiness tob = Connected();
+        tob.EKLZDayDateRep(false, DateTime.Today.AddDays(-1), DateTime.Today);
+        Assert.Contains("OPOS_EFPTR_BAD_DATE", Assert.Throws<Exception>(() => tob.EKLZDayDateRep(false, DateTime.Today, DateTime.Today.AddDays(-1))).Message);
+    }
+
+    [Fact]
+    public void EKLZDocumentTapeAndShiftResults()
+    {
+        TaxOfficerBusiness tob = AfterZ();
+        tob.EKLZPrintDoc(1);
+        tob.EKLZPrintTape(1);
+        tob.EKLZPrintDayResults(1);
+    }
+
+    [Fact]
+    public void NILoginRightAndWrong()
+    {
+        TaxOfficerBusiness tob = LoggedIn();
+        Assert.False(tob.NILogin("123456"));
+        Assert.Equal(2580, tob.CO.ResultCodeExtended);
+    }
+
+    [Fact]
+    public void NIOperationalReport()
+    {
+        LoggedIn().NIOpRep();
+    }
+
+    [Fact]
+    public void NIFiscalReportsSetFullFlag()
+    {
+        TaxOfficerBusiness tob = LoggedIn();
+        tob.NIDateRep(DateTime.Today, DateTime.Today, true);
+        Assert.Equal(2, (int)Hid().GetValue("FiscalReportFlags"));
+        tob.ZReport();
+        tob.NIDayRep(1, 1, false);
+        Assert.Equal(0, (int)Hid().GetValue("FiscalReportFlags"));
+    }
+
+    [Fact]
+    public void NIReregSetsNewPassword()
+    {
+        TaxOfficerBusiness tob = LoggedIn();
+        Assert.Equal(6, tob.NIPasswordLength);
+        tob.NIRereg("770123456789", "1234567890", "654321");
+        Assert.False(tob.NILogin("000000"));
+        Assert.True(tob.NILogin("654321"));
+    }
+}
