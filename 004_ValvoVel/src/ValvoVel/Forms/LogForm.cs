@@ -598,7 +598,7 @@ namespace ValvoVel.Forms
                     if (ShowResultsBtn.Checked)
                     {
                         txt += "\r\n";
-                        txt += "pOptArgs = " + item.As_GetData().OptArgs.ToString();
+                        txt += "pOptArgs = " + item.As_GetData().resOptArgs.ToString();
                         txt += "\r\n";
                         txt += "pData = " + item.As_GetData().resData.ToString();
                     }

@@ -43,7 +43,7 @@ namespace ValvoVel.Forms.FunctionForms
 			MessageGB.InitSize();
 
 			// reinit event handler
-			mCO.ReInitEvent += new ValvoVel.OPOS.CO.ReInitEventDelegate(mCO_ReInitEvent);
+			mCO.ReInitEvent += new OPOS.CO.ReInitEventDelegate(mCO_ReInitEvent);
 
 			CollapseAll();
 		}
@@ -56,6 +56,7 @@ namespace ValvoVel.Forms.FunctionForms
 		private void init()
 		{
 			// predefined lines in combobox 
+			TotalDescCb.Items.Clear();
 			mCO.FillPredefinedPaymenLines(TotalDescCb);
 			// The total and payment boxes go back to "0" here, but the running-total field keeps
 			// its value until the next begin.

@@ -944,6 +944,7 @@ namespace ValvoVel.Forms.FunctionForms
 		private void init()
 		{
 			// Initialize all combo-boxes
+			TotalDescCb.Items.Clear();
 			mCO.FillPredefinedPaymenLines(TotalDescCb);
 
 			// Initialize all values
@@ -1151,7 +1152,7 @@ namespace ValvoVel.Forms.FunctionForms
 			// skipped and total keeps its old value.
 			mCO.SetFiscalReceiptType(2);
 
-			if (mCO.ResultCode == OPOS_Constants.OPOS_SUCCESS)
+			if (mCO.ResultCode == OPOS.OPOS_Constants.OPOS_SUCCESS)
 			{
 				mCO.BeginFiscalReceipt(PrintHeaderCb.Checked);
 				total = 0;

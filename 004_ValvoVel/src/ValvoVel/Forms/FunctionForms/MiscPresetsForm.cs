@@ -153,8 +153,8 @@ namespace ValvoVel.Forms.FunctionForms
 		private void SynchDateBtn_Click(object sender, EventArgs e)
 		{
 			DateTime dt = DateTime.Now;
-			// The text is parsed in the current culture, and the format below drops the seconds.
-			DatePcr.Text = dt.ToString();
+			// The format below drops the seconds.
+			DatePcr.Value = dt;
 			string oldCustomFormat = DatePcr.CustomFormat;
 			// Switching the format to day, month, four-digit year, hour and minute makes the
 			// picker text the twelve digits SetDate takes; the display format is restored after.

@@ -344,12 +344,14 @@ namespace ValvoVel.Forms.FunctionForms
             this.SubtotalAdjDescriptionTb.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.SubtotalAdjDescriptionTb, "SubtotalAdjDescriptionTb");
             this.SubtotalAdjDescriptionTb.Name = "SubtotalAdjDescriptionTb";
+            this.SubtotalAdjDescriptionTb.TextChanged += new System.EventHandler(this.SubtotalAdjDescriptionTb_TextChanged);
             // 
             // SubtotalAdjAmountTb
             // 
             this.SubtotalAdjAmountTb.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.SubtotalAdjAmountTb, "SubtotalAdjAmountTb");
             this.SubtotalAdjAmountTb.Name = "SubtotalAdjAmountTb";
+            this.SubtotalAdjAmountTb.TextChanged += new System.EventHandler(this.SubtotalAdjAmountTb_TextChanged);
             // 
             // SubtotalAdjTypeCb
             // 
@@ -357,6 +359,7 @@ namespace ValvoVel.Forms.FunctionForms
             this.SubtotalAdjTypeCb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.SubtotalAdjTypeCb.FormattingEnabled = true;
             this.SubtotalAdjTypeCb.Name = "SubtotalAdjTypeCb";
+            this.SubtotalAdjTypeCb.SelectedIndexChanged += new System.EventHandler(this.SubtotalAdjTypeCb_SelectedIndexChanged);
             // 
             // SubtotalGB
             // 

@@ -182,9 +182,9 @@ namespace ValvoVel.Forms.FunctionForms
                     MessageBtn.Enabled = false;
                     EndRcptBtn.Enabled = false;
                     break;
-                // Receipt ending: more total/payment calls, not-paid lines and receipt void are
+                // Receipt total: more total/payment calls, not-paid lines and receipt void are
                 // allowed.
-                case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_RECEIPT_ENDING:
+                case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_RECEIPT_TOTAL:
                     BeginReceiptBtn.Enabled = false;
                     PrintRefundBtn.Enabled = false;
                     VoidRefundBtn.Enabled = false;
@@ -198,8 +198,8 @@ namespace ValvoVel.Forms.FunctionForms
                     MessageBtn.Enabled = false;
                     EndRcptBtn.Enabled = false;
                     break;
-                // Document ending: only tax ID, message and end receipt are allowed.
-                case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_DOCUMENT_ENDING:
+                // Receipt ending: only tax ID, message and end receipt are allowed.
+                case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_RECEIPT_ENDING:
                     BeginReceiptBtn.Enabled = false;
                     PrintRefundBtn.Enabled = false;
                     VoidRefundBtn.Enabled = false;
@@ -285,7 +285,7 @@ namespace ValvoVel.Forms.FunctionForms
                             MessageBtn.Enabled = false;
                             EndRcptBtn.Enabled = false;
                             break;
-                        case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_RECEIPT_ENDING:
+                        case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_RECEIPT_TOTAL:
                             BeginReceiptBtn.Enabled = false;
                             PrintRefundBtn.Enabled = false;
                             VoidRefundBtn.Enabled = false;
@@ -299,7 +299,7 @@ namespace ValvoVel.Forms.FunctionForms
                             MessageBtn.Enabled = false;
                             EndRcptBtn.Enabled = false;
                             break;
-                        case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_DOCUMENT_ENDING:
+                        case OPOS.FISCAL_PRINTER_STATE.FPTR_PS_FISCAL_RECEIPT_ENDING:
                             BeginReceiptBtn.Enabled = false;
                             PrintRefundBtn.Enabled = false;
                             VoidRefundBtn.Enabled = false;
@@ -364,7 +364,7 @@ namespace ValvoVel.Forms.FunctionForms
             // receipt is not begun and total keeps its old value.
             mCO.SetFiscalReceiptType(OPOS.FISCAL_RECEIPT_TYPE.FPTR_RT_REFUND);
 
-            if (mCO.ResultCode == OPOS.OPOS_SUCCESS)
+            if (mCO.ResultCode == OPOS.CO.OPOS_SUCCESS)
             {
                 mCO.BeginFiscalReceipt(PrintHeaderCb.Checked);
                 // The running total starts at zero for each new receipt.
@@ -588,7 +588,7 @@ namespace ValvoVel.Forms.FunctionForms
                 // only on success.
                 if (!mCO.AsyncMode)
 	                {
-		                if (mCO.ResultCode == OPOS.OPOS_SUCCESS)
+		                if (mCO.ResultCode == OPOS.CO.OPOS_SUCCESS)
 		                {
 			                //Insert using the decimal places.
 			                //
@@ -732,7 +732,7 @@ namespace ValvoVel.Forms.FunctionForms
 	            if (!mCO.AsyncMode)
 	            {
 		            // Only a successful synchronous call changes total.
-		            if (mCO.ResultCode == OPOS.OPOS_SUCCESS)
+		            if (mCO.ResultCode == OPOS.CO.OPOS_SUCCESS)
 		            {
 			            //Insert using the decimal places.
 			            //

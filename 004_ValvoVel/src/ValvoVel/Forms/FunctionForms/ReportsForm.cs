@@ -65,15 +65,15 @@ namespace ValvoVel.Forms.FunctionForms
             sdt = sdt.AddHours(24 - sdt.Hour);
             sdt = sdt.AddDays(-1);
 
-            this.dateTimePicker1.Text = sdt.ToString();
-            this.FMStartDay.Text = sdt.ToString();
+            this.dateTimePicker1.Value = sdt;
+            this.FMStartDay.Value = sdt;
 
             // The end of the range is 23:59 of the same day as the start, so both pickers cover
             // one day by default.
             sdt = sdt.AddMinutes(59);
             sdt = sdt.AddHours(23);
-            this.dateTimePicker2.Text = sdt.ToString();
-            this.FMEndDay.Text = sdt.ToString();
+            this.dateTimePicker2.Value = sdt;
+            this.FMEndDay.Value = sdt;
 
             UpdatePeriodicTotalsLbl();
             UpdateFMReportLbl();

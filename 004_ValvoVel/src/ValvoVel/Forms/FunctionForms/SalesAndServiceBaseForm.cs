@@ -3582,7 +3582,7 @@ namespace ValvoVel.Forms.FunctionForms {
                                 Total_total_decimal += System.Math.Round(subTotal, DecimalPlaces);
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                subTotal = System.Math.Round(LastItemTotal * 100 / (100 - System.Math.Round(itemAdj_amount, 4)), DecimalPlaces) - LastItemTotal;
+                                subTotal = LastItemTotal - System.Math.Round(LastItemTotal * 100 / (100 + System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
                                 LastItemTotal -= System.Math.Round(subTotal, DecimalPlaces);
                                 Total_total_decimal -= System.Math.Round(subTotal, DecimalPlaces);
                                 break;
@@ -3610,7 +3610,7 @@ namespace ValvoVel.Forms.FunctionForms {
                             Total_total_decimal += System.Math.Round(subTotal, DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            subTotal = System.Math.Round(LastItemTotal * 100 / (100 - System.Math.Round(itemAdj_amount, 4)), DecimalPlaces) - LastItemTotal;
+                            subTotal = LastItemTotal - System.Math.Round(LastItemTotal * 100 / (100 + System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
                             LastItemTotal -= System.Math.Round(subTotal, DecimalPlaces);
                             Total_total_decimal -= System.Math.Round(subTotal, DecimalPlaces);
                             break;

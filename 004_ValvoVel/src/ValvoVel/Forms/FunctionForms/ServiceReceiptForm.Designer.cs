@@ -6,8 +6,6 @@ namespace ValvoVel.Forms.FunctionForms
     using OPOS;
     using System.Windows.Forms;
     using ValvoVel;
-    using Lanvarel.CashRegisterDriver;
-    using Lanvarel.NetMultistar.PrinterCommon.Common;
 
     
     partial class ServiceReceiptForm
@@ -1557,13 +1555,13 @@ namespace ValvoVel.Forms.FunctionForms
                     break;
 
                 case OPOS.item_container.ITEM_TYPE.Claimed:
-                    OPOS.item_container.prop_Claimed pClaimed = item.As_Claimed ();
+                    OPOS.item_container.Claimed pClaimed = item.As_Claimed ();
                     if (pClaimed.value)
                         init();
                     break;
 
                 case OPOS.item_container.ITEM_TYPE.DeviceEnabled:
-                    OPOS.item_container.prop_DeviceEnabled pDeviceEnable = item.As_DeviceEnabled ();
+                    OPOS.item_container.DeviceEnabled pDeviceEnable = item.As_DeviceEnabled ();
                     if (pDeviceEnable.value)
                         Enabled = true;
                     else
@@ -1571,7 +1569,7 @@ namespace ValvoVel.Forms.FunctionForms
                     break;
 
                 case OPOS.item_container.ITEM_TYPE.PrinterState:
-                    OPOS.item_container.prop_PrinterState pPrinterState = item.As_PrinterState ();
+                    OPOS.item_container.PrinterState pPrinterState = item.As_PrinterState ();
                     switch (pPrinterState.value)
                     {
                         case ((int)OPOS.PrinterStates.FPTR_PS_MONITOR):

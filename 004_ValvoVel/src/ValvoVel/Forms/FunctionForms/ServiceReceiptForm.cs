@@ -3,8 +3,6 @@ namespace ValvoVel.Forms.FunctionForms
     using System.Windows.Forms;
     using OPOS;
     using ValvoVel.Forms;
-    using Lanvarel.CashRegisterDriver.ServiceModule;
-    using Lanvarel.CashRegisterDriver;
 
     public partial class ServiceReceiptForm : BaseForm
     {
