@@ -68,6 +68,7 @@ public class FunctionFormsTests : IDisposable
 		r = Call(f, "FiscalMemoryRepBtn_Click", item_container.ITEM_TYPE.PrintReport).As_PrintReport();
 		Assert.Equal(new object[] { 2, "050320240000" }, new object[] { r.ReportType, r.StartNum });
 		Call(f, "ZReportBtn_Click", item_container.ITEM_TYPE.PrintZReport);
+		Call(f, "PowerLossReportBtn_Click", item_container.ITEM_TYPE.PrintPowerLossReport);
 	}
 
 	[Fact]
@@ -87,13 +88,17 @@ public class FunctionFormsTests : IDisposable
 	}
 
 	[Fact]
-	public void MiscPresetsSetTheDate()
+	public void MiscPresetsSetDateStoreIDAndCurrency()
 	{
 		MiscPresetsForm f = Form<MiscPresetsForm>();
 		Get<DateTimePicker>(f, "DatePcr").Value = new DateTime(2024, 3, 5, 12, 30, 0);
 		Assert.Equal("050320241230", Call(f, "SetDateBtn_Click", item_container.ITEM_TYPE.SetDate).As_SetDate().Date);
 		string now = Call(f, "SynchDateBtn_Click", item_container.ITEM_TYPE.SetDate).As_SetDate().Date;
 		Assert.True(Math.Abs((DateTime.ParseExact(now, "ddMMyyyyHHmm", null) - DateTime.Now).TotalMinutes) < 2);
+		Get<TextBox>(f, "StoreIDTb").Text = "7701";
+		Assert.Equal("7701", Call(f, "SetStoreFiscalIDBtn_Click", item_container.ITEM_TYPE.SetStoreFiscalID).As_SetStoreFiscalID().ID);
+		Call(f, "SetCurrBtn_Click", item_container.ITEM_TYPE.SetCurrency);
+		Assert.Equal((int)OPOS.ACTUAL_CURRENCY.FPTR_AC_EUR, co.ActualCurrency);
 	}
 
 	[Fact]

@@ -81,7 +81,7 @@ namespace OposFiscalPrinter_CCO
 
         bool opened, claimed, enabled, dayOpened, voided, asyncMode, freezeEvents, flagWhenIdle, duplicateReceipt, checkTotal = true;
         int resultCode, resultCodeExtended, openResult, printerState = 1, powerNotify, contractorId, dateType = 4,
-            fiscalReceiptStation = 1, fiscalReceiptType = 4, messageType, slipSelection = 1, totalizerType = 2, lines;
+            fiscalReceiptStation = 1, actualCurrency = 9, fiscalReceiptType = 4, messageType, slipSelection = 1, totalizerType = 2, lines;
         string errorString = "", deviceName = "", additionalHeader = "", additionalTrailer = "", changeDue = "", postLine = "", preLine = "";
         /// <summary>
         /// The clock runs this far from the computer's; SetDate moves it.
@@ -134,7 +134,7 @@ namespace OposFiscalPrinter_CCO
         public bool CapPositiveAdjustment => true;
         public bool CapPositiveSubtotalAdjustment => true;
         public bool CapPostPreLine => false;
-        public bool CapPowerLossReport => false;
+        public bool CapPowerLossReport => true;
         public int CapPowerReporting => 0;
         public bool CapPredefinedPaymentLines => true;
         public bool CapReceiptNotPaid => true;
@@ -143,10 +143,10 @@ namespace OposFiscalPrinter_CCO
         public bool CapRecPresent => true;
         public bool CapRemainingFiscalMemory => true;
         public bool CapReservedWord => false;
-        public bool CapSetCurrency => false;
+        public bool CapSetCurrency => true;
         public bool CapSetHeader => false;
         public bool CapSetPOSID => true;
-        public bool CapSetStoreFiscalID => false;
+        public bool CapSetStoreFiscalID => true;
         public bool CapSetTrailer => false;
         public bool CapSetVatTable => false;
         public bool CapSlpEmptySensor => false;
@@ -188,7 +188,7 @@ namespace OposFiscalPrinter_CCO
         /// <summary>
         /// FPTR_AC_RUR.
         /// </summary>
-        public int ActualCurrency => 9;
+        public int ActualCurrency => actualCurrency;
         public string AdditionalHeader { get { return additionalHeader; } set { if (Opened() == 0) additionalHeader = value; } }
         public string AdditionalTrailer { get { return additionalTrailer; } set { if (Opened() == 0) additionalTrailer = value; } }
         public int AmountDecimalPlaces => 2;
@@ -557,7 +557,7 @@ namespace OposFiscalPrinter_CCO
         public int BeginTraining() { return No("Training mode"); }
         public int EndTraining() { return No("Training mode"); }
         public int PrintDuplicateReceipt() { return No("A duplicate receipt"); }
-        public int PrintPowerLossReport() { return No("The power loss report"); }
+        public int PrintPowerLossReport() { return In(1); }
         public int PrintXReport() { return In(1); }
 
         /// <summary>
@@ -678,8 +678,18 @@ namespace OposFiscalPrinter_CCO
         }
 
         public int SetPOSID(string POSID, string CashierID) { return In(1); }
-        public int SetCurrency(int NewCurrency) { return No("Changing the currency"); }
-        public int SetStoreFiscalID(string ID) { return No("Setting the store fiscal ID"); }
+        /// <summary>
+        /// FPTR_SC_EURO (1) moves the day's accounting to euro (FPTR_AC_EUR); only between days.
+        /// </summary>
+        public int SetCurrency(int NewCurrency)
+        {
+            if (In(1) != 0) return resultCode;
+            if (dayOpened) return Fail(114, 224, "The day must be closed first");
+            if (NewCurrency != 1) return Fail(106, 0, "Unknown currency");
+            actualCurrency = 3;
+            return 0;
+        }
+        public int SetStoreFiscalID(string ID) { return In(1) != 0 ? resultCode : ID.Length == 0 || ID.Length > 12 ? Fail(114, 222, "Bad length") : 0; }
         public int SetHeaderLine(int LineNumber, string Text, bool DoubleWidth) { return No("Setting header lines"); }
         public int SetTrailerLine(int LineNumber, string Text, bool DoubleWidth) { return No("Setting trailer lines"); }
         public int SetVatTable() { return No("Setting the VAT table"); }
