@@ -503,11 +503,12 @@ namespace OposFiscalPrinter_CCO
         }
 
         /// <summary>
-        /// The line price, else the unit price times the quantity (in thousandths; 0 is one).
+        /// The unit price times the quantity (in thousandths; 0 is one), or the line price when no
+        /// unit price is given.
         /// </summary>
         static decimal Amount(decimal price, int quantity, decimal unitPrice)
         {
-            return price != 0 ? price : Math.Round(unitPrice * (quantity == 0 ? 1 : quantity / 1000m), 2);
+            return unitPrice == 0 ? price : Math.Round(unitPrice * (quantity == 0 ? 1 : quantity / 1000m), 2);
         }
 
         /// <summary>
