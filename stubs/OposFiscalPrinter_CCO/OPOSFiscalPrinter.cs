@@ -647,10 +647,13 @@ namespace OposFiscalPrinter_CCO
             return Ok();
         }
 
+        /// <summary>
+        /// The VAT table can be read as soon as the device is claimed (the forms read it then).
+        /// </summary>
         public int GetVatEntry(int VatID, int OptArgs, out int VatRate)
         {
             VatRate = 0;
-            if (Ready() != 0) return resultCode;
+            if (Claim() != 0) return resultCode;
             if (VatID < 0 || VatID >= Rates.Length) return Fail(114, 217, "Bad VAT id");
             VatRate = Rates[VatID];
             return Ok();
