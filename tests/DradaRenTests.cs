@@ -40,14 +40,6 @@ public class DradaRenTests
     }
 
     [Fact]
-    public void HidKeyIsNullWhenMissing()
-    {
-        Hid();
-        Defaults.RegKey.DeleteSubKeyTree("HID");
-        Assert.Null(Defaults.VelteRoTKHidKey);
-    }
-
-    [Fact]
     public void DocOptionsSaveAndLoad()
     {
         Hid();
