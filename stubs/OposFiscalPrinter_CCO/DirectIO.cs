@@ -129,7 +129,7 @@ namespace OposFiscalPrinter_CCO
                     values[i] = text == "1";
                 else if (item.Value is int && int.TryParse(text, NumberStyles.None, CultureInfo.InvariantCulture, out n))
                     values[i] = n;
-                else if (item.Value is DateTime && DateTime.TryParseExact(text, "ddMMyyyyHHmm", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                else if (item.Value is DateTime && Parse(text, out date))
                     values[i] = date;
                 else if (item is ItemString && text.Length <= ((ItemString)item).MaxLength && text.Length > 0 && text.All(char.IsDigit))
                     values[i] = text;
@@ -169,10 +169,8 @@ namespace OposFiscalPrinter_CCO
         /// <summary>A shift range must lie within the shifts closed so far (Z reports).</summary>
         int Shifts(int first, int last)
         {
-            int n;
-            string closed;
-            GetData((int)GET_DATA.FPTR_GD_Z_REPORT, out n, out closed);
-            if (first < 1 || first > last || last > int.Parse(closed))
+            decimal closed = gd[7];
+            if (first < 1 || first > last || last > closed)
                 return Fail(106, 0, "No shifts " + first + "-" + last + " (closed: " + closed + ")");
             return Ok();
         }

@@ -186,7 +186,7 @@ namespace OposFiscalPrinter_CCO
         public string DeviceName => deviceName;
         public string DeviceDescription => opened ? "Fiscal printer stand-in, no paper" : "";
         /// <summary>
-        /// FPTR_AC_RUR.
+        /// FPTR_AC_RUR until SetCurrency moves to euro.
         /// </summary>
         public int ActualCurrency => actualCurrency;
         public string AdditionalHeader { get { return additionalHeader; } set { if (Opened() == 0) additionalHeader = value; } }
@@ -583,18 +583,15 @@ namespace OposFiscalPrinter_CCO
         public int PrintReport(int ReportType, string StartNum, string EndNum)
         {
             if (In(1) != 0) return resultCode;
-            DateTime d;
             int a, b;
-            if (ReportType == 2) return Parse(StartNum, out d) && Parse(EndNum, out d) ? Ok() : Fail(114, 219, "Bad date");
+            if (ReportType == 2) return Dates(StartNum, EndNum);
             return (ReportType == 1 || ReportType == 3) && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b) && 0 < a && a <= b
                 ? Ok() : Fail(106, 0, "Bad report type or range");
         }
 
         public int PrintPeriodicTotalsReport(string Date1, string Date2)
         {
-            if (In(1) != 0) return resultCode;
-            DateTime d;
-            return Parse(Date1, out d) && Parse(Date2, out d) ? Ok() : Fail(114, 219, "Bad date");
+            return In(1) != 0 ? resultCode : Dates(Date1, Date2);
         }
 
         #endregion
@@ -707,6 +704,12 @@ namespace OposFiscalPrinter_CCO
         static bool Parse(string text, out DateTime date)
         {
             return DateTime.TryParseExact(text, "ddMMyyyyHHmm", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+        }
+
+        int Dates(string first, string last)
+        {
+            DateTime d;
+            return Parse(first, out d) && Parse(last, out d) ? Ok() : Fail(114, 219, "Bad date");
         }
 
         static string Text(decimal value)
