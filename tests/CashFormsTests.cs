@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,16 +19,7 @@ public class CashFormsTests
     /// <summary>Clicks through the handler; returns the caption of a message box it shows (closed at once).</summary>
     static string Click(Form f, string handler)
     {
-        string caption = null;
-        using (Timer t = new Timer { Interval = 50 })
-        {
-            t.Tick += delegate {
-                foreach (Form m in new ArrayList(Application.OpenForms))
-                    if (m.Modal) { caption = m.Text; m.Close(); }
-            };
-            t.Start();
-            f.GetType().GetMethod(handler, Own).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
+        string caption = Screen.Modal(() => f.GetType().GetMethod(handler, Own).Invoke(f, new object[] { null, EventArgs.Empty }));
         Application.DoEvents();
         return caption;
     }
@@ -39,14 +29,11 @@ public class CashFormsTests
     [InlineData(typeof(CashOutForm), "CashOutTb", "CashOutBtn", 2)]
     public void CashReceiptRunsFromTheScreen(Type type, string amountBox, string cashBtn, int receiptType)
     {
-        TestRegistry.Use();
         CO co = new CO();
         List<item_container> log = new List<item_container>();
         co.MethCallEvent += log.Add;
         Form f = (Form)Activator.CreateInstance(type, co);
-        co.Open(TestRegistry.Device);
-        co.ClaimDevice(1000);
-        co.SetDeviceEnabled(true);
+        Screen.Enable(co);
         co.OnReInit();
         Assert.Equal(4, Get<ComboBox>(f, "TotalDescCb").Items.Count);   // the stand-in's lines, once
         log.Clear();
@@ -54,7 +41,7 @@ public class CashFormsTests
         Click(f, "BeginReceiptBtn_Click");
         Assert.Equal(2, co.PrinterState);
         Assert.True(Get<Button>(f, cashBtn).Enabled);
-        object errAmount = type.Assembly.GetType("ValvoVel.Forms.Strings").GetProperty("IDS_ERR_AMOUNT", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        object errAmount = Screen.Strings("IDS_ERR_AMOUNT");
         Get<TextBox>(f, amountBox).Text = "";
         Assert.Equal(errAmount, Click(f, cashBtn + "_Click"));   // nothing is sent
         Get<TextBox>(f, amountBox).Text = "10";

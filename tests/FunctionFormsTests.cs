@@ -25,11 +25,8 @@ public class FunctionFormsTests : IDisposable
 	/// </summary>
 	T Form<T>() where T : BaseForm
 	{
-		TestRegistry.Use();
 		T f = (T)Activator.CreateInstance(typeof(T), co);
-		co.Open(TestRegistry.Device);
-		co.ClaimDevice(1000);
-		co.SetDeviceEnabled(true);
+		Screen.Enable(co);
 		co.MethCallEvent += log.Add;
 		(shown = f).Show();
 		foreach (Indigo.CollapsibleGroupBox g in f.Controls.OfType<Indigo.CollapsibleGroupBox>()) g.IsCollapsed = false;
@@ -144,17 +141,8 @@ public class FunctionFormsTests : IDisposable
 		RefundForm f = Form<RefundForm>();
 		Click(f, "BeginReceiptBtn_Click");
 		Get<TextBox>(f, "RefundAmountTb").Text = "abc";
-		string caption = null;
-		Timer t = new Timer { Interval = 100 };
-		t.Tick += delegate
-		{
-			Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Modal);
-			if (box != null) { caption = box.Text; box.Close(); }
-		};
-		t.Start();
 		log.Clear();
-		Click(f, "PrintRefundBtn_Click");
-		t.Stop();
+		string caption = Screen.Modal(() => Click(f, "PrintRefundBtn_Click"));
 		Assert.False(string.IsNullOrEmpty(caption));
 		Assert.Empty(log);
 	}

@@ -9,11 +9,8 @@ public class OposCoTests
 {
     static CO Enabled(List<item_container> changes)
     {
-        TestRegistry.Use();
         CO co = new CO();
-        co.Open(TestRegistry.Device);
-        co.ClaimDevice(1000);
-        co.SetDeviceEnabled(true);
+        Screen.Enable(co);
         co.PropChangedEvent += changes.Add;
         return co;
     }

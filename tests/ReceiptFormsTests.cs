@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
@@ -22,12 +21,9 @@ public class ReceiptFormsTests
     /// <summary>The form is made first, as MainForm does; then the stand-in is opened, claimed and enabled.</summary>
     void Device(Func<CO, Form> make)
     {
-        TestRegistry.Use();
         co = new CO();
         f = make(co);
-        co.Open(TestRegistry.Device);
-        co.ClaimDevice(1000);
-        co.SetDeviceEnabled(true);
+        Screen.Enable(co);
         co.OnReInit();   // a setter reports nothing: the forms read the device again
         co.MethCallEvent += delegate (item_container i) { calls.Add(i.Get_Type()); };
         Assert.True(f.Enabled);
@@ -109,17 +105,8 @@ public class ReceiptFormsTests
     {
         Device(c => new SalesAndServiceBaseForm(c));
         Set("ItemQuantityTb", "");
-        string caption = null;
-        Timer t = new Timer { Interval = 50 };
-        t.Tick += delegate {
-            foreach (Form m in new ArrayList(Application.OpenForms))
-                if (m.Modal) { caption = m.Text; m.Close(); }
-        };
-        t.Start();
-        Click("PrintItemBtn_Click");
-        t.Dispose();
-        Type strings = typeof(SalesAndServiceBaseForm).Assembly.GetType("ValvoVel.Forms.Strings");
-        Assert.Equal(strings.GetProperty("IDS_ERR_QUANTITY", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), caption);
+        string caption = Screen.Modal(() => Click("PrintItemBtn_Click"));
+        Assert.Equal(Screen.Strings("IDS_ERR_QUANTITY"), caption);
         Assert.Empty(calls);
     }
 }
