@@ -88,7 +88,8 @@ namespace OPOSBillAcceptorTest
 
         void OnCall(ItemContainer item)
         {
-            MethCallEvent?.Invoke(item);
+            if (MethCallEvent != null)
+                MethCallEvent(item);
         }
 
         /// <summary>
@@ -141,7 +142,8 @@ namespace OPOSBillAcceptorTest
             object old;
             if (PropDump.TryGetValue(type, out old) && Equals(old, value)) return;
             PropDump[type] = value;
-            PropertyChangedEvent?.Invoke(new ItemContainer(type, record(value)));
+            if (PropertyChangedEvent != null)
+                PropertyChangedEvent(new ItemContainer(type, record(value)));
         }
     }
 }

@@ -657,7 +657,7 @@ namespace BillAcceptorOPOSTest.Forms
         private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Selects all the text, so a following Copy takes the whole log.
-            this.richTextBox1.SelectAll();
+            this.richTextBox1.Select(0, this.richTextBox1.TextLength);
         }
 
     }

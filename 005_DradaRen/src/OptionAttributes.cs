@@ -76,7 +76,7 @@ namespace DradaRen
         {
             BooleanAttribute texts = context == null || context.PropertyDescriptor == null ? null
                 : (BooleanAttribute)context.PropertyDescriptor.Attributes[typeof(BooleanAttribute)];
-            return texts ?? new BooleanAttribute();
+            return texts != null ? texts : new BooleanAttribute();
         }
 
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)

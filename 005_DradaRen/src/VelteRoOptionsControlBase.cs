@@ -10,7 +10,13 @@ namespace DradaRen
     /// </summary>
     public class VelteRoOptionsControlBase : UserControl
     {
-        protected RegistryKey Key { get; set; } = Defaults.RegKey;
+        RegistryKey key = Defaults.RegKey;
+
+        protected RegistryKey Key
+        {
+            get { return key; }
+            set { key = value; }
+        }
 
         public event EventHandler Modified;
 

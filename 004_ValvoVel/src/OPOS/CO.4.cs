@@ -251,11 +251,12 @@ namespace OPOS
         #endregion
 
         /// <summary>
-        /// Adds the device's predefined payment lines (PredefinedPaymentLines, comma separated) to
-        /// the combo box, whose items the caller has cleared.
+        /// Fills the combo box with the device's predefined payment lines (PredefinedPaymentLines,
+        /// comma separated), once each however often the forms read the device again.
         /// </summary>
         public void FillPredefinedPaymenLines(ComboBox cb)
         {
+            cb.Items.Clear();
             foreach (string line in PredefinedPaymentLines.Split(','))
                 if (line != "") cb.Items.Add(line);
         }

@@ -893,7 +893,7 @@ namespace ValvoVel.Forms
 		
 		private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-            richTextBox1.SelectAll();
+            richTextBox1.Select(0, richTextBox1.TextLength);
 		}
         
         #endregion

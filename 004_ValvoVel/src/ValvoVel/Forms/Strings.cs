@@ -64,6 +64,7 @@ namespace ValvoVel.Forms
 		internal static string IDS_GD_PRINTER_ID { get { return Get("IDS_GD_PRINTER_ID"); } }
 		internal static string IDS_GD_RECEIPT_NUMBER { get { return Get("IDS_GD_RECEIPT_NUMBER"); } }
 		internal static string IDS_GD_REFUND { get { return Get("IDS_GD_REFUND"); } }
+		internal static string IDS_GD_REFUND_VOID { get { return Get("IDS_GD_REFUND_VOID"); } }
 		internal static string IDS_GD_RESTART { get { return Get("IDS_GD_RESTART"); } }
 		internal static string IDS_GD_SIMP_INVOICE { get { return Get("IDS_GD_SIMP_INVOICE"); } }
 		internal static string IDS_GD_TENDER { get { return Get("IDS_GD_TENDER"); } }

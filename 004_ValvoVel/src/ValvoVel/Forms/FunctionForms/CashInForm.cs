@@ -56,7 +56,6 @@ namespace ValvoVel.Forms.FunctionForms
 		private void init()
 		{
 			// predefined lines in combobox 
-			TotalDescCb.Items.Clear();
 			mCO.FillPredefinedPaymenLines(TotalDescCb);
 			// The total and payment boxes go back to "0" here, but the running-total field keeps
 			// its value until the next begin.

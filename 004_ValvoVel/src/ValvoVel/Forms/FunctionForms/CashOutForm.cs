@@ -944,7 +944,6 @@ namespace ValvoVel.Forms.FunctionForms
 		private void init()
 		{
 			// Initialize all combo-boxes
-			TotalDescCb.Items.Clear();
 			mCO.FillPredefinedPaymenLines(TotalDescCb);
 
 			// Initialize all values

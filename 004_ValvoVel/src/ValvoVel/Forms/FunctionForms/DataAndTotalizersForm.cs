@@ -364,7 +364,7 @@ namespace ValvoVel.Forms.FunctionForms
                     GetDataString = GetDataString + Strings.IDS_GD_REFUND + " ";
                     break;
                 case OPOS.CO.FPTR_GD_REFUND_VOID:
-                    GetDataString = GetDataString + Strings.IDS_GD_RESTART + " ";
+                    GetDataString = GetDataString + Strings.IDS_GD_REFUND_VOID + " ";
                     break;
                 case OPOS.CO.FPTR_GD_NUMB_CONFIG_BLOCK:
                     GetDataString = GetDataString + Strings.IDS_GD_NUMB_CONFIG_BLOCK + " ";
