@@ -66,6 +66,8 @@ namespace OposFiscalPrinter_CCO
 
         string niPassword = "000000";
         bool niLoggedIn;
+        /// <summary>The EKLZ: 0 new, 1 activated, 2 its archive closed.</summary>
+        int eklz;
         DirectIOCmd staged;
         readonly Dictionary<int, string> stagedParams = new Dictionary<int, string>();
 
@@ -98,7 +100,7 @@ namespace OposFiscalPrinter_CCO
                     staged = null;
                     return RunStaged(cmd);
                 case DIRECTIO.POS_RI_REPORT_NI_TODAY:
-                    return niLoggedIn ? Ok() : Fail(114, REGISTRATION_NI_PASSWORD, "Tax inspector password required");
+                    return niLoggedIn ? In(1) : Fail(114, REGISTRATION_NI_PASSWORD, "Tax inspector password required");
                 case DIRECTIO.POS_RI_FISCAL_DATA_RAW:
                     if (pString == null || pString.Length % 2 != 0 || !pString.All(Uri.IsHexDigit))
                         return Fail(106, 0, "Raw data must be hex bytes");
@@ -148,6 +150,12 @@ namespace OposFiscalPrinter_CCO
                 case (int)CMD_EKLZ.CMD_EKLZ_REGISTRATION:
                     niLoggedIn = pString == niPassword;
                     return niLoggedIn ? Ok() : Fail(114, REGISTRATION_NI_PASSWORD, "Wrong tax inspector password");
+                case (int)CMD_EKLZ.CMD_EKLZ_ACTIVATE:
+                    return eklz == 0 ? Eklz(1) : Fail(106, 0, "The EKLZ is already activated");
+                case (int)CMD_EKLZ.CMD_EKLZ_PRINT_ACTIVATE_RESULT:
+                    return eklz > 0 ? Ok() : Fail(106, 0, "The EKLZ is not activated");
+                case (int)CMD_EKLZ.CMD_EKLZ_CLOSE_ARCHIVE:
+                    return eklz == 1 ? Eklz(2) : Fail(106, 0, "No open EKLZ archive");
                 case (int)CMD_EKLZ.CMD_EKLZ_PRINT_DAYDATE_TOTAL:
                     return (DateTime)values[1] <= (DateTime)values[2] ? Ok() : Fail(114, 219, "Start date after end date");
                 case (int)CMD_EKLZ.CMD_EKLZ_PRINT_DAYNUM_TOTAL:
@@ -163,6 +171,12 @@ namespace OposFiscalPrinter_CCO
                     niPassword = (string)values[2];
                     return Ok();
             }
+            return Ok();
+        }
+
+        int Eklz(int state)
+        {
+            eklz = state;
             return Ok();
         }
 

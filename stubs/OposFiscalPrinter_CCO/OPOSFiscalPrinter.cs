@@ -82,7 +82,7 @@ namespace OposFiscalPrinter_CCO
         bool opened, claimed, enabled, dayOpened, voided, asyncMode, freezeEvents, flagWhenIdle, duplicateReceipt, checkTotal = true;
         int resultCode, resultCodeExtended, openResult, printerState = 1, powerNotify, contractorId, dateType = 4,
             fiscalReceiptStation = 1, actualCurrency = 9, fiscalReceiptType = 4, messageType, slipSelection = 1, totalizerType = 2, lines;
-        string errorString = "", deviceName = "", additionalHeader = "", additionalTrailer = "", changeDue = "", postLine = "", preLine = "";
+        string errorString = "", additionalHeader = "", additionalTrailer = "", changeDue = "", postLine = "", preLine = "";
         /// <summary>
         /// The clock runs this far from the computer's; SetDate moves it.
         /// </summary>
@@ -90,8 +90,8 @@ namespace OposFiscalPrinter_CCO
         DateTime lastZ;
         /// <summary>
         /// The open receipt: its totalizers by VAT id and kind, what it asks, what is paid (payments
-        /// alone and with not-paid amounts) and the last item's amount. EndFiscalReceipt adds the
-        /// totalizers to the day's.
+        /// alone and with not-paid amounts) and the last item's amount after its percentage
+        /// adjustments. EndFiscalReceipt adds the totalizers to the day's.
         /// </summary>
         decimal[,] rec = new decimal[Rates.Length, 16], day = new decimal[Rates.Length, 16];
         decimal due, paid, payments, lastItem;
@@ -183,7 +183,10 @@ namespace OposFiscalPrinter_CCO
         public int ControlObjectVersion => 1014000;
         public string ServiceObjectDescription => opened ? "Fiscal printer stand-in" : "";
         public int ServiceObjectVersion => opened ? 1014000 : 0;
-        public string DeviceName => deviceName;
+        /// <summary>
+        /// The model, as the tax officer's status reads it from the first word.
+        /// </summary>
+        public string DeviceName => opened ? "VELTERO-TK* fiscal printer (stand-in)" : "";
         public string DeviceDescription => opened ? "Fiscal printer stand-in, no paper" : "";
         /// <summary>
         /// FPTR_AC_RUR until SetCurrency moves to euro.
@@ -319,7 +322,6 @@ namespace OposFiscalPrinter_CCO
                 }
             opened = true;
             openResult = 0;
-            deviceName = DeviceName;
             return Ok();
         }
 
@@ -382,8 +384,8 @@ namespace OposFiscalPrinter_CCO
         public int PrintRecNotPaid(string Description, decimal Amount) { return Line(0, 7, Amount); }
         public int PrintRecItemAdjustment(int AdjustmentType, string Description, decimal Amount, int VatInfo) { return Adjust(AdjustmentType, Amount, VatInfo, 3, lastItem); }
         public int PrintRecItemAdjustmentVoid(int AdjustmentType, string Description, decimal Amount, int VatInfo) { return Adjust(AdjustmentType, Amount, VatInfo, 4, lastItem); }
-        public int PrintRecSubtotalAdjustment(int AdjustmentType, string Description, decimal Amount) { return Adjust(AdjustmentType, Amount, 0, 10, Sales()); }
-        public int PrintRecSubtotalAdjustVoid(int AdjustmentType, decimal Amount) { return Adjust(AdjustmentType, Amount, 0, 11, Sales()); }
+        public int PrintRecSubtotalAdjustment(int AdjustmentType, string Description, decimal Amount) { return Adjust(AdjustmentType, Amount, 0, 10, due); }
+        public int PrintRecSubtotalAdjustVoid(int AdjustmentType, decimal Amount) { return Adjust(AdjustmentType, Amount, 0, 11, due); }
         public int PrintRecPackageAdjustment(int AdjustmentType, string Description, string VatAdjustment) { return No("Package adjustment"); }
         public int PrintRecPackageAdjustVoid(int AdjustmentType, string VatAdjustment) { return No("Package adjustment"); }
 
@@ -469,7 +471,8 @@ namespace OposFiscalPrinter_CCO
         /// <summary>
         /// A line of the open receipt: the amount goes to the receipt's totalizer of its kind
         /// (FPTR_GT_*; -1 for a bad adjustment type) for the VAT id and changes what the receipt
-        /// asks. In a refund receipt (FPTR_RT_REFUND) refunds are what it asks. A not-paid amount
+        /// asks. In a refund receipt (FPTR_RT_REFUND) refunds are what it asks, and its subtotal
+        /// adjustments (10..13) count in the day's totals with the refund's sign. A not-paid amount
         /// (7) comes after the total and counts as paid.
         /// </summary>
         int Line(int vat, int kind, decimal amount)
@@ -478,8 +481,9 @@ namespace OposFiscalPrinter_CCO
             if (kind < 0) return Fail(106, 0, "Bad adjustment type");
             if (vat < 0 || vat >= Rates.Length) return Fail(114, 217, "Bad VAT id");
             if (amount < 0) return Fail(114, 214, "Bad amount");
-            rec[vat, kind] += amount;
-            due += (fiscalReceiptType == 7 && (kind == 8 || kind == 9) ? -Sign[kind] : Sign[kind]) * amount;
+            bool refund = fiscalReceiptType == 7;
+            rec[vat, kind] += refund && kind >= 10 && kind <= 13 ? -amount : amount;
+            due += (refund && (kind == 8 || kind == 9) ? -Sign[kind] : Sign[kind]) * amount;
             lines++;
             if (kind == 5) lastItem = amount;
             return kind == 7 ? Pay(amount) : Ok();
@@ -487,12 +491,19 @@ namespace OposFiscalPrinter_CCO
 
         /// <summary>
         /// Discounts (adjustment types 1, 3) and surcharges (2, 4), of an amount (1, 2) or of a
-        /// percentage (3, 4) of another amount; discount is the totalizer kind of the discount.
+        /// percentage (3, 4) of another amount: the last item's or the receipt's as it stands;
+        /// discount is the totalizer kind of the discount. A percentage item adjustment changes the
+        /// last item's amount, and its void works back from that amount to the one before.
         /// </summary>
         int Adjust(int type, decimal amount, int vat, int discount, decimal of)
         {
             int kind = type < 1 || type > 4 ? -1 : type % 2 == 1 ? discount : discount < 10 ? discount + 11 : discount + 2;
-            return Line(vat, kind, type > 2 ? Math.Round(of * amount / 100, 2) : amount);
+            if (type == 3 && discount == 4 && amount >= 100) return Fail(114, 214, "Bad percentage");
+            decimal line = type <= 2 ? amount : discount != 4 ? Math.Round(of * amount / 100, 2)
+                : type == 3 ? Math.Round(of * 100 / (100 - amount) - of, 2) : of - Math.Round(of * 100 / (100 + amount), 2);
+            if (Line(vat, kind, line) != 0) return resultCode;
+            if (type > 2 && discount < 10) lastItem += Sign[kind] * line;
+            return 0;
         }
 
         int Pay(decimal amount)
@@ -509,16 +520,6 @@ namespace OposFiscalPrinter_CCO
         static decimal Amount(decimal price, int quantity, decimal unitPrice)
         {
             return unitPrice == 0 ? price : Math.Round(unitPrice * (quantity == 0 ? 1 : quantity / 1000m), 2);
-        }
-
-        /// <summary>
-        /// The receipt's items less their voids.
-        /// </summary>
-        decimal Sales()
-        {
-            decimal s = 0;
-            for (int v = 0; v < Rates.Length; v++) s += rec[v, 5] - rec[v, 6];
-            return s;
         }
 
         #endregion
@@ -577,15 +578,16 @@ namespace OposFiscalPrinter_CCO
         }
 
         /// <summary>
-        /// A fiscal memory report between two record or Z report numbers (FPTR_RT_ORDINAL,
-        /// FPTR_RT_EOD_ORDINAL) or two dates (FPTR_RT_DATE).
+        /// A fiscal memory report between two record numbers (FPTR_RT_ORDINAL), two closed shifts
+        /// (FPTR_RT_EOD_ORDINAL) or two dates (FPTR_RT_DATE).
         /// </summary>
         public int PrintReport(int ReportType, string StartNum, string EndNum)
         {
             if (In(1) != 0) return resultCode;
             int a, b;
             if (ReportType == 2) return Dates(StartNum, EndNum);
-            return (ReportType == 1 || ReportType == 3) && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b) && 0 < a && a <= b
+            if (ReportType == 3 && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b)) return Shifts(a, b);
+            return ReportType == 1 && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b) && 0 < a && a <= b
                 ? Ok() : Fail(106, 0, "Bad report type or range");
         }
 
@@ -708,8 +710,9 @@ namespace OposFiscalPrinter_CCO
 
         int Dates(string first, string last)
         {
-            DateTime d;
-            return Parse(first, out d) && Parse(last, out d) ? Ok() : Fail(114, 219, "Bad date");
+            DateTime a, b;
+            if (!Parse(first, out a) || !Parse(last, out b)) return Fail(114, 219, "Bad date");
+            return a <= b ? Ok() : Fail(114, 219, "Start date after end date");
         }
 
         static string Text(decimal value)
