@@ -22,5 +22,7 @@ public class BillAcceptorTests
         co.ClaimDevice(1000);
         co.SetDeviceEnabled(true);
         Assert.Equal("Open(\"BillAcceptor\")\nCurrencyCode = rub\nClaimDevice(1000)\nDeviceEnabled = true\n", box.Text.Replace("\r\n", "\n"));
+        box.ContextMenuStrip.Items["selectAllToolStripMenuItem"].PerformClick();
+        Assert.Equal(box.Text, box.SelectedText);
     }
 }

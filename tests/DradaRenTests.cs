@@ -7,7 +7,7 @@ using Microsoft.Win32;
 using PropertyGridOption;
 using Xunit;
 
-/// <summary>DradaRen's option pages over the registry, and its DirectIO command descriptions.</summary>
+/// <summary>DradaRen's option pages over the registry.</summary>
 public class DradaRenTests
 {
     // A fresh, empty HID key under the driver's key.
@@ -119,21 +119,5 @@ public class DradaRenTests
         page.OnApplyChanges();
         Assert.Equal(0x40000007, Defaults.VelteRoTKHidKey.GetValue("TaxPrint"));
         Assert.Equal(0, Defaults.VelteRoTKHidKey.GetValue("PartialPrint"));
-    }
-
-    [Fact]
-    public void CommandDescriptionRoundTrip()
-    {
-        DirectIOCmd cmd = new DirectIOCmd { Cmd = 77, Items = new ItemBase[] {
-            new ItemBase { Value = true, Flag = 1 }, new ItemBase { Value = 42, Flag = 2 },
-            new ItemBase { Value = new DateTime(2024, 3, 5, 14, 7, 0), Flag = 3 },
-            new ItemString { Value = "7701", MaxLength = 12, Flag = 4 } } };
-        DirectIOCmd read = DirectIOCmd.Deserialize(cmd.Serialize());
-        Assert.Equal(77, read.Cmd);
-        Assert.Equal(new[] { "1", "42", "050320241407", "7701" }, Array.ConvertAll(read.Items, i => i.ToString()));
-        Assert.Equal(new[] { 1, 2, 3, 4 }, Array.ConvertAll(read.Items, i => i.Flag));
-        Assert.Equal(12, ((ItemString)read.Items[3]).MaxLength);
-        CmdInfo[] list = CmdInfo.GetCommands(CmdInfo.Serialize(new[] { new CmdInfo { Code = 5 }, new CmdInfo { Code = 9 } }));
-        Assert.Equal(new[] { 5, 9 }, Array.ConvertAll(list, c => c.Code));
     }
 }

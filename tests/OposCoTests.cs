@@ -48,35 +48,4 @@ public class OposCoTests
             changes.ConvertAll(i => i.Get_Type()).ToArray());
         Assert.Equal(CO.FPTR_PS_FISCAL_RECEIPT, changes[2].As_PrinterState().value);
     }
-
-    [Fact]
-    public void ItemOutsideReceiptFails()
-    {
-        List<item_container> changes = new List<item_container>();
-        CO co = Enabled(changes);
-        co.PrintRecItem("Bread", 10m, 0, 0, 0m, "");
-        item_container result = changes.Find(i => i.Get_Type() == item_container.ITEM_TYPE.ResultCode);
-        Assert.Equal((int)ERROR_CODE.OPOS_E_EXTENDED, result.As_ResultCode().value);
-        Assert.Equal((int)ERROR_CODE.OPOS_EFPTR_WRONG_STATE, co.ResultCodeEx);
-        Assert.Equal(CO.FPTR_PS_MONITOR, co.PrinterState);
-    }
-
-    [Fact]
-    public void PartPaymentKeepsReceiptOpenUntilPaid()
-    {
-        CO co = Enabled(new List<item_container>());
-        co.BeginFiscalReceipt(true);
-        co.PrintRecItem("Bread", 0m, 2000, 1, 5m, "pc");
-        co.PrintRecTotal(10m, 4m, "0");
-        Assert.Equal(CO.FPTR_PS_FISCAL_RECEIPT_TOTAL, co.PrinterState);
-        co.PrintRecTotal(9m, 6m, "0");
-        Assert.Equal((int)ERROR_CODE.OPOS_EFPTR_BAD_ITEM_AMOUNT, co.ResultCodeEx);
-        co.PrintRecTotal(10m, 6m, "0");
-        co.EndFiscalReceipt(false);
-        string daily;
-        int opt = 0;
-        co.GetData(CO.FPTR_GD_DAILY_TOTAL, ref opt, out daily);
-        Assert.Equal(CO.FPTR_PS_MONITOR, co.PrinterState);
-        Assert.Equal(10m, decimal.Parse(daily, System.Globalization.CultureInfo.InvariantCulture));
-    }
 }

@@ -1,112 +1,110 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
-using OPOS;
+using ValvoVel.Forms;
 using ValvoVel.Forms.FunctionForms;
 using Xunit;
 using T = OPOS.item_container.ITEM_TYPE;
 
 /// <summary>
-/// The sale and service sale screens, driven through their own handlers against the printer
-/// stand-in (under Xvfb).
+/// The sale and service sale screens as the main window shows them, against the printer stand-in
+/// (under Xvfb).
 /// </summary>
-public class ReceiptFormsTests
+public class ReceiptFormsTests : IDisposable
 {
-    const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+    Screen s = new Screen();
     List<T> calls = new List<T>();
-    CO co;
     Form f;
 
-    /// <summary>The form is made first, as MainForm does; then the stand-in is opened, claimed and enabled.</summary>
-    void Device(Func<CO, Form> make)
+    public void Dispose() { s.Dispose(); }
+
+    void Show<F>() where F : BaseForm
     {
-        co = new CO();
-        f = make(co);
-        Screen.Enable(co);
-        co.OnReInit();   // a setter reports nothing: the forms read the device again
-        co.MethCallEvent += delegate (item_container i) { calls.Add(i.Get_Type()); };
-        Assert.True(f.Enabled);
+        s.Enable();
+        f = s.Choose<F>();
+        s.Co.MethCallEvent += delegate (OPOS.item_container i) { calls.Add(i.Get_Type()); };
     }
 
-    C Get<C>(string field) { return (C)f.GetType().GetField(field, Own).GetValue(f); }
+    C Get<C>(string name) where C : Control { return Screen.Find<C>(f, name); }
 
     void Set(params string[] boxText)
     {
         for (int i = 0; i < boxText.Length; i += 2) Get<Control>(boxText[i]).Text = boxText[i + 1];
     }
 
-    void Click(string handler)
+    void Press(string button)
     {
-        f.GetType().GetMethod(handler, Own).Invoke(f, new object[] { null, EventArgs.Empty });
-        Application.DoEvents();
-        Assert.Equal(0, co.ResultCode);
+        Screen.Press(f, button);
+        Assert.Equal(0, s.Co.ResultCode);
     }
 
-    [Fact]
-    public void SaleReceiptWithTwoItemsDiscountSubtotalTotalAndEnd()
+    /// <summary>An adjustment of the last item (item) or of the subtotal, by its place in the form's list.</summary>
+    void Adjust(string group, int type, string amount, string button)
     {
-        Device(c => new SalesAndServiceBaseForm(c));
-        Click("BeginReceiptBtn_Click");
-        Assert.Equal(4, co.FiscalReceiptType);
-        Assert.True(Get<Button>("PrintItemBtn").Enabled);
-        Set("ItemDescriptionTb", "Хлеб", "ItemQuantityTb", "2", "ItemUnitPriceTb", "3", "ItemPriceTb", "6");
-        Click("PrintItemBtn_Click");
-        Set("ItemDescriptionTb", "Молоко", "ItemQuantityTb", "1", "ItemUnitPriceTb", "4", "ItemPriceTb", "4");
-        Click("PrintItemBtn_Click");
-        Get<ComboBox>("AdjTypeCb").SelectedIndex = 0;   // amount discount
-        Set("AdjAmountTb", "1");
-        Click("ItemAdjBtn_Click");
-        Assert.Equal("9", Get<TextBox>("SubtotalAmountTb").Text);
-        Get<CheckBox>("SubtotalCheckTotalCb").Checked = Get<CheckBox>("TotalCheckTotalCb").Checked = true;
-        Click("SubtotalBtn_Click");
-        Click("TotalBtn_Click");
-        Assert.Equal(FiscalPrinterState_Constant.FPTR_PS_FISCAL_RECEIPT_ENDING, co.PrinterState);
-        Assert.True(Get<Button>("EndRcptBtn").Enabled);
-        Click("EndRcptBtn_Click");
-        Assert.Equal(FiscalPrinterState_Constant.FPTR_PS_MONITOR, co.PrinterState);
-        Assert.Equal(new[] { T.BeginFiscalReceipt, T.PrintRecItem, T.PrintRecItem, T.PrintRecItemAdjustment,
-            T.PrintRecSubtotal, T.PrintRecTotal, T.EndFiscalReceipt }, calls.ToArray());
+        Get<ComboBox>(group + "TypeCb").SelectedIndex = type;
+        Set(group + "AmountTb", amount);
+        Press(button);
     }
 
-    [Fact]
-    public void VoidedPercentSurchargeLeavesTheTotalTheDeviceHas()
+    /// <summary>The form's subtotal with "check total" ticked: the device takes only its own total.</summary>
+    void Subtotal(decimal total)
     {
-        Device(c => new SalesAndServiceBaseForm(c));
-        Click("BeginReceiptBtn_Click");
-        Set("ItemQuantityTb", "1", "ItemUnitPriceTb", "10", "ItemPriceTb", "10");
-        Click("PrintItemBtn_Click");
-        Get<ComboBox>("AdjTypeCb").SelectedIndex = 3;   // percentage surcharge
-        Set("AdjAmountTb", "10");
-        Click("ItemAdjBtn_Click");
-        Click("VoidItemAdjBtn_Click");
+        Assert.Equal(total, decimal.Parse(Get<TextBox>("SubtotalAmountTb").Text));
         Get<CheckBox>("SubtotalCheckTotalCb").Checked = true;
-        Click("SubtotalBtn_Click");
+        Press("SubtotalBtn");
+    }
+
+    [Fact]
+    public void SaleReceiptCountsPercentagesOfTheCurrentAmounts()
+    {
+        Show<SalesAndServiceBaseForm>();
+        Press("BeginReceiptBtn");
+        Assert.Equal(4, s.Co.FiscalReceiptType);
+        Set("ItemDescriptionTb", "Хлеб", "ItemQuantityTb", "1", "ItemUnitPriceTb", "100", "ItemPriceTb", "100");
+        Press("PrintItemBtn");
+        Adjust("Adj", 2, "10", "ItemAdjBtn");   // percentage discount: 90
+        Adjust("Adj", 3, "5", "ItemAdjBtn");    // percentage surcharge of the discounted line
+        Subtotal(94.50m);
+        Press("VoidItemAdjBtn");                // back to the discounted line
+        Subtotal(90.00m);
+        Adjust("SubtotalAdj", 2, "10", "SubtotalAdjBtn");   // of the receipt as it stands
+        Subtotal(81.00m);
+        Get<CheckBox>("TotalCheckTotalCb").Checked = true;
+        Press("TotalBtn");
+        Assert.Equal(OPOS.FiscalPrinterState_Constant.FPTR_PS_FISCAL_RECEIPT_ENDING, s.Co.PrinterState);
+        Press("EndRcptBtn");
+        Assert.Equal(OPOS.FiscalPrinterState_Constant.FPTR_PS_MONITOR, s.Co.PrinterState);
+        Assert.Equal(new[] { T.BeginFiscalReceipt, T.PrintRecItem, T.PrintRecItemAdjustment, T.PrintRecItemAdjustment, T.PrintRecSubtotal,
+            T.PrintRecItemAdjustmentVoid, T.PrintRecSubtotal, T.PrintRecSubtotalAdjustment, T.PrintRecSubtotal, T.PrintRecTotal, T.EndFiscalReceipt },
+            calls.ToArray());
     }
 
     [Fact]
     public void ServiceReceipt()
     {
-        Device(c => new ServiceReceiptForm(c));
-        Click("BeginReceiptBtn_Click");
-        Assert.Equal(FISCALRECEIPTTYPES.FPTR_RT_SERVICE, co.FiscalReceiptType);
+        Show<ServiceReceiptForm>();
+        Press("BeginReceiptBtn");
+        Assert.Equal(OPOS.FISCALRECEIPTTYPES.FPTR_RT_SERVICE, s.Co.FiscalReceiptType);
         Set("ItemDescriptionTb", "Ремонт", "ItemQuantityTb", "1", "ItemUnitPriceTb", "25", "ItemPriceTb", "25");
-        Click("PrintItemBtn_Click");
-        Assert.Equal("25", Get<TextBox>("TotalTotalTb").Text);
+        Press("PrintItemBtn");
+        Adjust("Adj", 2, "10", "ItemAdjBtn");
+        Assert.Equal(22.5m, decimal.Parse(Get<TextBox>("TotalTotalTb").Text));
         Get<CheckBox>("TotalCheckTotalCb").Checked = true;
-        Click("TotalBtn_Click");
-        Click("EndRcptBtn_Click");
-        Assert.Equal(FiscalPrinterState_Constant.FPTR_PS_MONITOR, co.PrinterState);
-        Assert.Equal(new[] { T.BeginFiscalReceipt, T.PrintRecItem, T.PrintRecTotal, T.EndFiscalReceipt }, calls.ToArray());
+        Press("TotalBtn");
+        Press("EndRcptBtn");
+        Assert.Equal(OPOS.FiscalPrinterState_Constant.FPTR_PS_MONITOR, s.Co.PrinterState);
+        Assert.Equal(new[] { T.BeginFiscalReceipt, T.PrintRecItem, T.PrintRecItemAdjustment, T.PrintRecTotal, T.EndFiscalReceipt },
+            calls.ToArray());
     }
 
     [Fact]
     public void EmptyQuantityShowsTheErrorCaptionAndSendsNothing()
     {
-        Device(c => new SalesAndServiceBaseForm(c));
+        Show<SalesAndServiceBaseForm>();
+        Press("BeginReceiptBtn");
+        calls.Clear();
         Set("ItemQuantityTb", "");
-        string caption = Screen.Modal(() => Click("PrintItemBtn_Click"));
-        Assert.Equal(Screen.Strings("IDS_ERR_QUANTITY"), caption);
+        Assert.Equal(Screen.Strings("IDS_ERR_QUANTITY"), Screen.Press(f, "PrintItemBtn"));
         Assert.Empty(calls);
     }
 }

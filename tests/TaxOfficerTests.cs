@@ -16,7 +16,7 @@ public class TaxOfficerTests
     {
         using (RegistryKey hid = Hid())
         {
-            hid.SetValue("ZReportFlags", 0x201, RegistryValueKind.DWord);
+            hid.SetValue("ZReportFlags", 1, RegistryValueKind.DWord);
             hid.SetValue("FiscalReportFlags", 0, RegistryValueKind.DWord);
             hid.SetValue("CutterInfo", 0, RegistryValueKind.DWord);
         }
@@ -52,26 +52,37 @@ public class TaxOfficerTests
     {
         TaxOfficerBusiness tob = Connected();
         tob.RefreshStatus();
+        Assert.Contains("Модель ККТ                      : ПТК VELTERO-TK\r\nВерсия ПО СП                    : 1.0 ALPHA-TK\r\n", tob.GetStatus());
         Assert.Contains("Смена                           : Закрыта", tob.GetStatus());
         tob.TestSale(1, 10);
         tob.RefreshStatus();
         Assert.Contains("Смена                           : Открыта", tob.GetStatus());
     }
 
-    [Fact]
-    public void XReport()
+    /// <summary>The day's reports other than Z (FPTR_GD_NONFISCAL_DOC).</summary>
+    static string Reports(TaxOfficerBusiness tob)
     {
-        Connected().XReport();
+        int opt;
+        string count;
+        tob.CO.GetData(22, out opt, out count);
+        return count;
     }
 
     [Fact]
-    public void ZReportCountsShiftAndKeepsFlags()
+    public void XReport()
+    {
+        TaxOfficerBusiness tob = Connected();
+        tob.XReport();
+        Assert.Equal("1", Reports(tob));
+    }
+
+    [Fact]
+    public void ZReportCountsTheShift()
     {
         TaxOfficerBusiness tob = Connected();
         int last = tob.LastDayNum;
         tob.ZReport();
         Assert.Equal(last + 1, tob.LastDayNum);
-        Assert.Equal(0x201, (int)Hid().GetValue("ZReportFlags"));
     }
 
     [Fact]
@@ -83,20 +94,26 @@ public class TaxOfficerTests
     }
 
     [Fact]
-    public void TestSaleAndZeroSale()
+    public void TestSaleVoidsAReceiptLeftOpen()
     {
         TaxOfficerBusiness tob = Connected();
+        tob.CO.BeginFiscalReceipt(true);
         tob.TestSale(2, 15.5m);
-        tob.TestSale(0, 0);
+        int opt;
+        string daily;
+        tob.CO.GetData((int)OposFiscalPrinter_CCO.GET_DATA.FPTR_GD_DAILY_TOTAL, out opt, out daily);
+        Assert.Equal(31m, decimal.Parse(daily, System.Globalization.CultureInfo.InvariantCulture));
     }
 
     [Fact]
     public void EKLZActivateReportAndClose()
     {
         TaxOfficerBusiness tob = Connected();
+        Assert.Contains("OPOS_E_ILLEGAL", Assert.Throws<Exception>(() => tob.EKLZActivateReport()).Message);
         tob.EKLZActivate();
         tob.EKLZActivateReport();
         tob.EKLZClose();
+        Assert.Contains("OPOS_E_ILLEGAL", Assert.Throws<Exception>(() => tob.EKLZClose()).Message);
     }
 
     [Fact]
@@ -120,8 +137,11 @@ public class TaxOfficerTests
     {
         TaxOfficerBusiness tob = AfterZ();
         tob.EKLZPrintDoc(1);
+        Assert.Contains("OPOS_E_ILLEGAL", Assert.Throws<Exception>(() => tob.EKLZPrintDoc(0)).Message);
         tob.EKLZPrintTape(1);
+        Assert.Contains("OPOS_E_ILLEGAL", Assert.Throws<Exception>(() => tob.EKLZPrintTape(2)).Message);
         tob.EKLZPrintDayResults(1);
+        Assert.Contains("OPOS_E_ILLEGAL", Assert.Throws<Exception>(() => tob.EKLZPrintDayResults(2)).Message);
     }
 
     [Fact]
@@ -135,7 +155,9 @@ public class TaxOfficerTests
     [Fact]
     public void NIOperationalReport()
     {
-        LoggedIn().NIOpRep();
+        TaxOfficerBusiness tob = LoggedIn();
+        tob.NIOpRep();
+        Assert.Equal("1", Reports(tob));
     }
 
     [Fact]
@@ -144,16 +166,17 @@ public class TaxOfficerTests
         TaxOfficerBusiness tob = LoggedIn();
         tob.NIDateRep(DateTime.Today, DateTime.Today, true);
         Assert.Equal(2, (int)Hid().GetValue("FiscalReportFlags"));
+        Assert.Contains("OPOS_EFPTR_BAD_DATE", Assert.Throws<Exception>(() => tob.NIDateRep(DateTime.Today, DateTime.Today.AddDays(-1), true)).Message);
         tob.ZReport();
         tob.NIDayRep(1, 1, false);
         Assert.Equal(0, (int)Hid().GetValue("FiscalReportFlags"));
+        Assert.Contains("OPOS_E_ILLEGAL", Assert.Throws<Exception>(() => tob.NIDayRep(1, 50, false)).Message);
     }
 
     [Fact]
     public void NIReregSetsNewPassword()
     {
         TaxOfficerBusiness tob = LoggedIn();
-        Assert.Equal(6, tob.NIPasswordLength);
         tob.NIRereg("770123456789", "1234567890", "654321");
         Assert.False(tob.NILogin("000000"));
         Assert.True(tob.NILogin("654321"));

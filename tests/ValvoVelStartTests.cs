@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -8,11 +10,6 @@ using Xunit;
 
 public class ValvoVelStartTests
 {
-    static object Field(object o, string name)
-    {
-        return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-    }
-
     // The console compiles against Application.ExecutablePath, which is the test host here: the
     // script is run against the program's own file instead.
     static void Run(OPOS.CO co, string command)
@@ -26,15 +23,15 @@ public class ValvoVelStartTests
     {
         TestRegistry.Use();
         MainForm main = new MainForm();
-        OPOS.CO co = (OPOS.CO)Field(main, "mCO");
-        LogForm log = (LogForm)Field(main, "logForm");
-        RichTextBox text = (RichTextBox)Field(log, "richTextBox1");
+        OPOS.CO co = Screen.Field<OPOS.CO>(main, "mCO");
+        LogForm log = Screen.Field<LogForm>(main, "logForm");
+        RichTextBox text = Screen.Field<RichTextBox>(log, "richTextBox1");
         Run(co, "co.Open(\"" + TestRegistry.Device + "\"); co.ClaimDevice(1000)");
         Assert.True(co.Claimed);
         Assert.Contains("ClaimDevice( 1000 );", text.Text);
         Assert.Throws<ArgumentException>(() => Run(co, "co.ClaimDevise(1000)"));
 
-        TextBox box = (TextBox)Field(log, "textBox1");
+        TextBox box = Screen.Field<TextBox>(log, "textBox1");
         box.Text = "co.ClaimDevise(1000)";
         typeof(LogForm).GetMethod("textBox1_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(log, new object[] { box, new KeyEventArgs(Keys.Return) });
         Assert.EndsWith("Ошибка в командной строке\r\n", text.Text);
@@ -48,7 +45,7 @@ public class ValvoVelStartTests
         TestRegistry.Use();
         OPOS.CO co = new OPOS.CO();
         StatusForm status = new StatusForm(co);
-        ListView list = (ListView)Field(status, "listView1");
+        ListView list = Screen.Field<ListView>(status, "listView1");
         IntPtr handle = status.Handle;
         Thread t = new Thread(delegate () { co.Open(TestRegistry.Device); co.ClaimDevice(1000); });
         t.Start();
@@ -57,5 +54,69 @@ public class ValvoVelStartTests
         Application.DoEvents();
         Assert.Equal(((OPOS.PRINTER_STATE)co.PrinterState).ToString(), list.Items[2].SubItems[1].Text);
         co.Close();
+    }
+
+    [Fact]
+    public void ChoosingATreeNodeShowsItsForm()
+    {
+        using (Screen s = new Screen())
+        {
+            ValvoVel.Forms.FunctionForms.ReportsForm f = s.Choose<ValvoVel.Forms.FunctionForms.ReportsForm>();
+            Assert.True(f.Visible);
+            Assert.Same(f, Screen.Field<WeifenLuo.WinFormsUI.Docking.DockPanel>(s.Main, "dockPanel").ActiveDocument);
+        }
+    }
+
+    [Fact]
+    public void PropertyGridShowsTheDeviceAndSetsIt()
+    {
+        using (Screen s = new Screen())
+        {
+            s.Enable();
+            PropertyGrid grid = Screen.Field<PropertyGrid>(s.Main, "grid");
+            Assert.Same(s.Co, grid.SelectedObject);
+            GridItem root = grid.SelectedGridItem;
+            while (root.Parent != null) root = root.Parent;
+            GridItem enabled = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).First(i => i.Label == "DeviceEnabled");
+            Assert.Equal(true, enabled.Value);
+            // A double click on a true/false value turns it over.
+            enabled.GetType().GetMethod("ToggleValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(enabled, null);
+            Assert.False(s.Co.DeviceEnabled);
+            s.Co.CheckHealth(1);
+            Assert.Equal((int)OPOS.ERROR_CODE.OPOS_E_DISABLED, s.Co.ResultCode);
+        }
+    }
+
+    [Fact]
+    public void LogMenuWritesTheLogToTheChosenFileAndClearsIt()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "valvovel-log-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".txt");
+        using (Screen s = new Screen())
+        {
+            ToolStripMenuItem menu = (ToolStripMenuItem)s.Main.MainMenuStrip.Items[0];
+            Screen.Modal(() => menu.DropDownItems[1].PerformClick(), dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            });
+            menu.DropDownItems[0].PerformClick();
+            s.Co.Open("NoSuchPrinter");
+            Assert.Contains("Open( \"NoSuchPrinter\" );", File.ReadAllText(path));
+            menu.DropDownItems[2].PerformClick();
+            Assert.Equal("", File.ReadAllText(path));
+        }
+        File.Delete(path);
+    }
+
+    [Fact]
+    public void SelectAllSelectsTheWholeLog()
+    {
+        using (Screen s = new Screen())
+        {
+            RichTextBox text = Screen.Field<RichTextBox>(Screen.Field<LogForm>(s.Main, "logForm"), "richTextBox1");
+            s.Co.Open("NoSuchPrinter");
+            text.ContextMenuStrip.Items["selectAllToolStripMenuItem"].PerformClick();
+            Assert.Equal(text.Text.Replace("\r\n", "\n"), text.SelectedText.Replace("\r\n", "\n"));
+        }
     }
 }

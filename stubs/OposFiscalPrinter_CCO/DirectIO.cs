@@ -100,7 +100,7 @@ namespace OposFiscalPrinter_CCO
                     staged = null;
                     return RunStaged(cmd);
                 case DIRECTIO.POS_RI_REPORT_NI_TODAY:
-                    return niLoggedIn ? In(1) : Fail(114, REGISTRATION_NI_PASSWORD, "Tax inspector password required");
+                    return niLoggedIn ? Printed(In(1)) : Fail(114, REGISTRATION_NI_PASSWORD, "Tax inspector password required");
                 case DIRECTIO.POS_RI_FISCAL_DATA_RAW:
                     if (pString == null || pString.Length % 2 != 0 || !pString.All(Uri.IsHexDigit))
                         return Fail(106, 0, "Raw data must be hex bytes");

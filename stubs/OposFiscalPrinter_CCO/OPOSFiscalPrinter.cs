@@ -97,8 +97,8 @@ namespace OposFiscalPrinter_CCO
         decimal due, paid, payments, lastItem;
         /// <summary>
         /// GetData's counters by FPTR_GD_* number: 3 receipts, 6 voided receipts, 7 Z reports, 8 the
-        /// grand total before this day, and the day's 20 receipts, 21 voided receipts, 24 non-fiscal
-        /// receipts, 25 simplified invoices, 26 payments.
+        /// grand total before this day, and the day's 20 receipts, 21 voided receipts, 22 non-fiscal
+        /// documents (reports other than Z), 24 non-fiscal receipts, 25 simplified invoices, 26 payments.
         /// </summary>
         decimal[] gd = new decimal[29];
 
@@ -559,8 +559,8 @@ namespace OposFiscalPrinter_CCO
         public int BeginTraining() { return No("Training mode"); }
         public int EndTraining() { return No("Training mode"); }
         public int PrintDuplicateReceipt() { return No("A duplicate receipt"); }
-        public int PrintPowerLossReport() { return In(1); }
-        public int PrintXReport() { return In(1); }
+        public int PrintPowerLossReport() { return Printed(In(1)); }
+        public int PrintXReport() { return Printed(In(1)); }
 
         /// <summary>
         /// Closes the day: its totals go to the grand total and start again at zero.
@@ -585,15 +585,24 @@ namespace OposFiscalPrinter_CCO
         {
             if (In(1) != 0) return resultCode;
             int a, b;
-            if (ReportType == 2) return Dates(StartNum, EndNum);
-            if (ReportType == 3 && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b)) return Shifts(a, b);
-            return ReportType == 1 && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b) && 0 < a && a <= b
-                ? Ok() : Fail(106, 0, "Bad report type or range");
+            if (ReportType == 2) return Printed(Dates(StartNum, EndNum));
+            if (ReportType == 3 && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b)) return Printed(Shifts(a, b));
+            return Printed(ReportType == 1 && int.TryParse(StartNum, out a) && int.TryParse(EndNum, out b) && 0 < a && a <= b
+                ? Ok() : Fail(106, 0, "Bad report type or range"));
         }
 
         public int PrintPeriodicTotalsReport(string Date1, string Date2)
         {
-            return In(1) != 0 ? resultCode : Dates(Date1, Date2);
+            return In(1) != 0 ? resultCode : Printed(Dates(Date1, Date2));
+        }
+
+        /// <summary>
+        /// A report other than the Z report counts, once printed, in the day's non-fiscal documents.
+        /// </summary>
+        int Printed(int result)
+        {
+            if (result == 0) gd[22]++;
+            return result;
         }
 
         #endregion
