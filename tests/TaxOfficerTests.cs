@@ -83,6 +83,11 @@ public class TaxOfficerTests
         int last = tob.LastDayNum;
         tob.ZReport();
         Assert.Equal(last + 1, tob.LastDayNum);
+        // Bit 0x200 is cleared for the print alone, also when the print fails.
+        Hid().SetValue("ZReportFlags", 0x201, RegistryValueKind.DWord);
+        tob.CO.BeginFiscalReceipt(true);
+        Assert.Throws<Exception>(() => tob.ZReport());
+        Assert.Equal(0x201, (int)Hid().GetValue("ZReportFlags"));
     }
 
     [Fact]

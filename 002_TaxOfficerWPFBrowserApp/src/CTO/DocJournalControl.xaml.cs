@@ -108,15 +108,14 @@ namespace TaxOfficerWPFBrowserApp.CTO
 		}
 
         /// <summary>
-        /// Reads the file as UTF-16 text; if opening fails, the viewer is cleared rather than
-        /// keeping the previous document.
+        /// Reads the file as UTF-16 text and closes it; if opening fails, the viewer is cleared
+        /// rather than keeping the previous document.
         /// </summary>
         private void LoadTextDocument(String fileName)
         {
             StreamReader reader = null;
             try
             {
-                reader = new System.IO.StreamReader(fileName, System.Text.Encoding.Unicode);
                 FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Inheritable);
                 reader = new StreamReader(fs, System.Text.Encoding.Unicode);
             }
@@ -127,6 +126,7 @@ namespace TaxOfficerWPFBrowserApp.CTO
             if (reader != null)
             {
                 string text = reader.ReadToEnd();
+                reader.Close();
                 RTBView.Document.Blocks.Clear();
                 RTBView.Document.Blocks.Add(new System.Windows.Documents.Paragraph(new System.Windows.Documents.Run(text)));
                 RTBView.ScrollToHome();

@@ -104,16 +104,25 @@ namespace TaxOfficerBusinessLogic
                 OnStatusUpdate(STATUS.ERROR, "Ошибка!");
                 throw new Exception(tmp);
             }
-            // Waits up to 1000 ms for exclusive access to the device.
-            mCO.ClaimDevice(1000);
-            CheckError();
-            mCO.DeviceEnabled = true;
-            CheckError();
-            mCO.AsyncMode = false;
-            CheckError();
+            try
+            {
+                // Waits up to 1000 ms for exclusive access to the device.
+                mCO.ClaimDevice(1000);
+                CheckError();
+                mCO.DeviceEnabled = true;
+                CheckError();
+                mCO.AsyncMode = false;
+                CheckError();
 
-            // Must come after DeviceEnabled, because it sends DirectIO to the device.
-            DirectIOInit();
+                // Must come after DeviceEnabled, because it sends DirectIO to the device.
+                DirectIOInit();
+            }
+            catch
+            {
+                // A failed step closes the device again, so that Connect can be retried.
+                mCO.Close();
+                throw;
+            }
 
 
             OnStatusUpdate(STATUS.READY, "Подключено");
@@ -358,8 +367,8 @@ namespace TaxOfficerBusinessLogic
         }
         /// <summary>
         /// If bit 0x200 is set in ZReportFlags, it is cleared only for this print, and the value
-        /// read beforehand is written back afterwards. When the key is missing, the report is
-        /// printed with the current settings.
+        /// read beforehand is written back afterwards, also when the print fails. When the key is
+        /// missing, the report is printed with the current settings.
         /// </summary>
         public void ZReport()
         {
@@ -373,8 +382,14 @@ namespace TaxOfficerBusinessLogic
                 {
                     int tmp = tmpflags & ~0x200;
                     VelteRoTKKey.SetValue("ZReportFlags", tmp, RegistryValueKind.DWord);
-                    PrintZRep();
-                    VelteRoTKKey.SetValue("ZReportFlags", tmpflags, RegistryValueKind.DWord);
+                    try
+                    {
+                        PrintZRep();
+                    }
+                    finally
+                    {
+                        VelteRoTKKey.SetValue("ZReportFlags", tmpflags, RegistryValueKind.DWord);
+                    }
                 }
                 else
                 {
