@@ -54,20 +54,30 @@ namespace VELTEROService
                 // mapping; codes outside the known list keep their number after "SPECIFIC".
                 throw new OPOSException(ErrorString, CO.OpenResult, CO.ResultCodeExtended, CO.ErrorString);
             }
-            // Claim waits up to 1000 ms for exclusive access. It must succeed before the device
-            // can be enabled, and each step is checked right away so the first failure is the one
-            // reported.
-            CO.ClaimDevice(1000);
-            CheckError();
-            // Power reporting is switched on before enabling, because the interface accepts this
-            // setting only while the device is disabled.
-            CO.PowerNotify = 1;
-            CO.DeviceEnabled = true;
-            CheckError();
-            // Synchronous mode makes print calls return only when done, so ResultCode is final
-            // when it is read.
-            CO.AsyncMode = false;
-            CheckError();
+            try
+            {
+                // Claim waits up to 1000 ms for exclusive access. It must succeed before the device
+                // can be enabled, and each step is checked right away so the first failure is the
+                // one reported.
+                CO.ClaimDevice(1000);
+                CheckError();
+                // Power reporting is switched on before enabling, because the interface accepts
+                // this setting only while the device is disabled.
+                CO.PowerNotify = 1;
+                CO.DeviceEnabled = true;
+                CheckError();
+                // Synchronous mode makes print calls return only when done, so ResultCode is final
+                // when it is read.
+                CO.AsyncMode = false;
+                CheckError();
+            }
+            catch
+            {
+                // A failed step releases and closes the device, so that others can claim it and
+                // Connect can be retried.
+                CO.Close();
+                throw;
+            }
         }
 
 
