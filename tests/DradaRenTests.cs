@@ -119,5 +119,11 @@ public class DradaRenTests
         page.OnApplyChanges();
         Assert.Equal(0x40000007, Defaults.VelteRoTKHidKey.GetValue("TaxPrint"));
         Assert.Equal(0, Defaults.VelteRoTKHidKey.GetValue("PartialPrint"));
+        // Without HID the page shows its defaults, and Apply saves where the driver reads.
+        Defaults.RegKey.DeleteSubKeyTree("HID");
+        page = Shown("DocOption");
+        Field<CheckBox>(page, "PartialPrintCb").Checked = true;
+        page.OnApplyChanges();
+        Assert.Equal(1, Defaults.VelteRoTKHidKey.GetValue("PartialPrint"));
     }
 }

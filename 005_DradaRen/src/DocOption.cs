@@ -79,6 +79,9 @@ namespace DradaRen
 
         public override void OnApplyChanges()
         {
+            // The values go where the driver reads them, also when HID did not exist yet.
+            if (Key == null)
+                Key = Defaults.RegKey.CreateSubKey("HID");
             if (PartialPrintCb.Checked)
                 Key.SetValue(strPartialPrint, 1);
             else
