@@ -17,7 +17,7 @@ public class FunctionFormsTests : IDisposable
 	Screen s = new Screen();
 	List<item_container> log = new List<item_container>();
 
-	public void Dispose() { s.Dispose(); }
+	public void Dispose() { s.Dispose(); TestRegistry.Surcharges(true); }
 
 	T Form<T>() where T : BaseForm { return (T)Form(typeof(T)); }
 
@@ -107,6 +107,7 @@ public class FunctionFormsTests : IDisposable
 	[Fact]
 	public void RefundReceiptFromBeginToEnd()
 	{
+		TestRegistry.Surcharges(false);   // the two discounts alone are listed
 		RefundForm f = Form<RefundForm>();
 		s.Co.ReleaseDevice();
 		s.Co.ClaimDevice(1000);   // the form reads the device again
@@ -121,10 +122,13 @@ public class FunctionFormsTests : IDisposable
 		Call(f, "PrintRefundBtn", item_container.ITEM_TYPE.PrintRecRefund);
 		Get<TextBox>(f, "SubtotalAdjAmountTb").Text = "80.10";
 		Call(f, "SubtotalAdjBtn", item_container.ITEM_TYPE.PrintRecSubtotalAdjustment);
-		Get<ComboBox>(f, "SubtotalAdjTypeCb").SelectedIndex = 2;   // percentage discount of what the receipt asks
+		Get<ComboBox>(f, "SubtotalAdjTypeCb").SelectedIndex = 1;   // percentage discount of what the receipt asks
 		Get<TextBox>(f, "SubtotalAdjAmountTb").Text = "10";
 		Call(f, "SubtotalAdjBtn", item_container.ITEM_TYPE.PrintRecSubtotalAdjustment);
 		Assert.Equal(1080m, decimal.Parse(Get<TextBox>(f, "TotalTotalTb").Text));
+		Call(f, "VoidSubtotalAdjBtn", item_container.ITEM_TYPE.PrintRecSubtotalAdjustVoid);   // back to 1200
+		Assert.Equal(1200m, decimal.Parse(Get<TextBox>(f, "TotalTotalTb").Text));
+		Call(f, "SubtotalAdjBtn", item_container.ITEM_TYPE.PrintRecSubtotalAdjustment);
 		Get<CheckBox>(f, "SubtotalCheckTotalCb").Checked = true;
 		Call(f, "SubtotalBtn", item_container.ITEM_TYPE.PrintRecSubtotal);
 		Get<TextBox>(f, "TotalPaymentTb").Text = "1000";

@@ -16,12 +16,14 @@ public class ReceiptFormsTests : IDisposable
     List<T> calls = new List<T>();
     Form f;
 
-    public void Dispose() { s.Dispose(); }
+    public void Dispose() { s.Dispose(); TestRegistry.Surcharges(true); }
 
-    void Show<F>() where F : BaseForm
+    void Show<F>() where F : BaseForm { Show(typeof(F)); }
+
+    void Show(Type type)
     {
         s.Enable();
-        f = s.Choose<F>();
+        f = s.Choose(type);
         s.Co.MethCallEvent += delegate (OPOS.item_container i) { calls.Add(i.Get_Type()); };
     }
 
@@ -77,6 +79,22 @@ public class ReceiptFormsTests : IDisposable
         Assert.Equal(new[] { T.BeginFiscalReceipt, T.PrintRecItem, T.PrintRecItemAdjustment, T.PrintRecItemAdjustment, T.PrintRecSubtotal,
             T.PrintRecItemAdjustmentVoid, T.PrintRecSubtotal, T.PrintRecSubtotalAdjustment, T.PrintRecSubtotal, T.PrintRecTotal, T.EndFiscalReceipt },
             calls.ToArray());
+    }
+
+    /// <summary>A printer without surcharges lists the two discounts alone: the second is the percentage.</summary>
+    [Theory]
+    [InlineData(typeof(SalesAndServiceBaseForm))]
+    [InlineData(typeof(ServiceReceiptForm))]
+    public void WithoutSurchargesTheChosenDiscountIsSent(Type type)
+    {
+        TestRegistry.Surcharges(false);
+        Show(type);
+        Press("BeginReceiptBtn");
+        Set("ItemQuantityTb", "1", "ItemUnitPriceTb", "100", "ItemPriceTb", "100");
+        Press("PrintItemBtn");
+        Adjust("Adj", 1, "10", "ItemAdjBtn");
+        Adjust("SubtotalAdj", 1, "10", "SubtotalAdjBtn");
+        Subtotal(81.00m);
     }
 
     [Fact]

@@ -23,4 +23,13 @@ public static class TestRegistry
         Registry.LocalMachine.CreateSubKey(@"SOFTWARE\OLEforRetail\ServiceOPOS\FiscalPrinter\" + Device).Close();
         done = true;
     }
+
+    /// <summary>Lets the registered printer offer surcharges or not, from its next Open.</summary>
+    public static void Surcharges(bool offered)
+    {
+        Use();
+        using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\OLEforRetail\ServiceOPOS\FiscalPrinter\" + Device))
+            foreach (string cap in new[] { "CapPositiveAdjustment", "CapPositiveSubtotalAdjustment" })
+                if (offered) key.DeleteValue(cap, false); else key.SetValue(cap, 0, RegistryValueKind.DWord);
+    }
 }

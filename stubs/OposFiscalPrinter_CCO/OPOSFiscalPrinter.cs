@@ -79,7 +79,8 @@ namespace OposFiscalPrinter_CCO
         /// </summary>
         static readonly int[] Sign = { 0, 0, 0, -1, 1, 1, -1, 0, -1, 1, -1, 1, 1, -1, 1, -1 };
 
-        bool opened, claimed, enabled, dayOpened, voided, asyncMode, freezeEvents, flagWhenIdle, duplicateReceipt, checkTotal = true;
+        bool opened, claimed, enabled, dayOpened, voided, asyncMode, freezeEvents, flagWhenIdle, duplicateReceipt, checkTotal = true,
+            positiveAdjustment, positiveSubtotalAdjustment;
         int resultCode, resultCodeExtended, openResult, printerState = 1, powerNotify, contractorId, dateType = 4,
             fiscalReceiptStation = 1, actualCurrency = 9, fiscalReceiptType = 4, messageType, slipSelection = 1, totalizerType = 2, lines;
         string errorString = "", additionalHeader = "", additionalTrailer = "", changeDue = "", postLine = "", preLine = "";
@@ -131,8 +132,8 @@ namespace OposFiscalPrinter_CCO
         public bool CapOrderAdjustmentFirst => false;
         public bool CapPackageAdjustment => false;
         public bool CapPercentAdjustment => true;
-        public bool CapPositiveAdjustment => true;
-        public bool CapPositiveSubtotalAdjustment => true;
+        public bool CapPositiveAdjustment => positiveAdjustment;
+        public bool CapPositiveSubtotalAdjustment => positiveSubtotalAdjustment;
         public bool CapPostPreLine => false;
         public bool CapPowerLossReport => true;
         public int CapPowerReporting => 0;
@@ -315,11 +316,17 @@ namespace OposFiscalPrinter_CCO
                 return Fail(106, 0, "The device is already open");
             }
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\OLEforRetail\ServiceOPOS\FiscalPrinter\" + DeviceName))
+            {
                 if (key == null)
                 {
                     openResult = 302;
                     return Fail(109, 0, "The registry holds no device named " + DeviceName);
                 }
+                // A DWORD of 0 under the device's key turns surcharges off, as a service object's
+                // settings would.
+                positiveAdjustment = !Equals(key.GetValue("CapPositiveAdjustment"), 0);
+                positiveSubtotalAdjustment = !Equals(key.GetValue("CapPositiveSubtotalAdjustment"), 0);
+            }
             opened = true;
             openResult = 0;
             return Ok();
@@ -493,13 +500,16 @@ namespace OposFiscalPrinter_CCO
         /// Discounts (adjustment types 1, 3) and surcharges (2, 4), of an amount (1, 2) or of a
         /// percentage (3, 4) of another amount: the last item's or the receipt's as it stands;
         /// discount is the totalizer kind of the discount. A percentage item adjustment changes the
-        /// last item's amount, and its void works back from that amount to the one before.
+        /// last item's amount; a percentage void works back from the amount it applies to, to the
+        /// one before. Surcharges need their capability.
         /// </summary>
         int Adjust(int type, decimal amount, int vat, int discount, decimal of)
         {
             int kind = type < 1 || type > 4 ? -1 : type % 2 == 1 ? discount : discount < 10 ? discount + 11 : discount + 2;
-            if (type == 3 && discount == 4 && amount >= 100) return Fail(114, 214, "Bad percentage");
-            decimal line = type <= 2 ? amount : discount != 4 ? Math.Round(of * amount / 100, 2)
+            bool undo = discount == 4 || discount == 11;
+            if ((type == 2 || type == 4) && !(discount < 10 ? positiveAdjustment : positiveSubtotalAdjustment)) return No("A surcharge");
+            if (type == 3 && undo && amount >= 100) return Fail(114, 214, "Bad percentage");
+            decimal line = type <= 2 ? amount : !undo ? Math.Round(of * amount / 100, 2)
                 : type == 3 ? Math.Round(of * 100 / (100 - amount) - of, 2) : of - Math.Round(of * 100 / (100 + amount), 2);
             if (Line(vat, kind, line) != 0) return resultCode;
             if (type > 2 && discount < 10) lastItem += Sign[kind] * line;

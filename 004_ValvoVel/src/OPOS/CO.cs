@@ -400,7 +400,7 @@ namespace OPOS
             // ResultCodeEx carry a meaning. The shadow copy is always updated, but the change is
             // announced only in that case, so views keep their previous ResultCodeEx after any
             // other result.
-            if (ResultCode == 114)
+            if (PropDump.ResultCode == 114)
             {
                 OnChanged(new item_container(item_container.ITEM_TYPE.ResultCodeEx, new item_container.ResultCodeEx(PropDump.ResultCodeEx)));
             }

@@ -50,5 +50,14 @@ namespace ValvoVel.Forms
 		public virtual void CollapseAll()
 		{
 		}
+
+		/// <summary>
+		/// The ADJUSTMENT_TYPE of the entry chosen in an adjustment type list, 0 when none is. The
+		/// lists hold only the types the device supports, so an entry's place does not give it.
+		/// </summary>
+		protected static int AdjustmentType(System.Windows.Forms.ComboBox list)
+		{
+			return list.SelectedIndex < 0 ? 0 : (int)System.Enum.Parse(typeof(OPOS.ADJUSTMENT_TYPE), (string)list.SelectedItem);
+		}
 	}
 }

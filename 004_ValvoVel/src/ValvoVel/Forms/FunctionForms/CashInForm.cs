@@ -252,10 +252,12 @@ namespace ValvoVel.Forms.FunctionForms
 			try
 			{
 				// The amount is parsed before the driver call, so text that is not a number shows
-				// the amount error and never reaches PrintRecCash or the running total.
+				// the amount error and never reaches PrintRecCash or the running total, which
+				// grows only when PrintRecCash succeeds.
 				decimal d = decimal.Parse(CashInTb.Text);
 				mCO.PrintRecCash(decimal.Parse(CashInTb.Text));
-				total += d;
+				if (mCO.ResultCode == OPOS_SUCCESS)
+					total += d;
 				// Math.Round on decimal rounds halves to even by default. For example, adding
 				// 10.005 to a zero total gives 10.00, not 10.01, and a further 0.10 then gives
 				// 10.10.

@@ -1167,7 +1167,9 @@ namespace ValvoVel.Forms.FunctionForms
 				decimal d = decimal.Parse(CashOutTb.Text);
 
 				mCO.PrintRecCash(decimal.Parse(CashOutTb.Text));
-				total += d;
+				// Only what the printer took counts in the running sum.
+				if (mCO.ResultCode == OPOS.OPOS_Constants.OPOS_SUCCESS)
+					total += d;
 				// Keeps the running sum at two decimals using Math.Round's default to-even rule.
 				// For example, 0.10 + 2.345 = 2.445 rounds to 2.44.
 				total = Math.Round(total, 2);

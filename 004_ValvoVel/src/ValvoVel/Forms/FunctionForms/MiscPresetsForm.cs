@@ -51,11 +51,11 @@ namespace ValvoVel.Forms.FunctionForms
 			// Инициализация полей setDate
 			UpdateSetDateLbl();
             //Если функция setCurrency не поддерживается ККМ, то отключаем группу SetCurrencyGB
-            if (!mCO.CapSetCurrency) SetCurrencyGB.Enabled = false;
+            SetCurrencyGB.Enabled = mCO.CapSetCurrency;
             // Инициализация поля ввода SetStoreFiscalID
             UpdateSetStoreFiscalIDLbl();
             //Если функция setStoreFiscalID не поддерживается ККМ, то отключаем группу SetStoreFiscalIDGB
-            if (!mCO.CapSetStoreFiscalID) SetStoreFiscalIDGB.Enabled = false;
+            SetStoreFiscalIDGB.Enabled = mCO.CapSetStoreFiscalID;
             // Доступность формы определяется значением DeviceEnabled
             if (mCO.DeviceEnabled)
 			{

@@ -175,6 +175,7 @@ namespace ValvoVel.Forms.FunctionForms
                     VoidRefundBtn.Enabled = true;
                     VoidRcptBtn.Enabled = true;
                     SubtotalBtn.Enabled = true;
+                    VoidSubtotalAdjBtn.Enabled = true;
                     SubtotalAdjBtn.Enabled = true;
                     TotalBtn.Enabled = true;
                     NotPaidBtn.Enabled = false;
@@ -278,6 +279,7 @@ namespace ValvoVel.Forms.FunctionForms
                             VoidRefundBtn.Enabled = true;
                             VoidRcptBtn.Enabled = true;
                             SubtotalBtn.Enabled = true;
+                            VoidSubtotalAdjBtn.Enabled = true;
                             SubtotalAdjBtn.Enabled = true;
                             TotalBtn.Enabled = true;
                             NotPaidBtn.Enabled = false;
@@ -386,8 +388,9 @@ namespace ValvoVel.Forms.FunctionForms
                 // anything thrown by the printer call propagates.
                 decimal Refund = decimal.Parse(RefundAmountTb.Text);
                 mCO.PrintRecRefund(RefundDescriptionTb.Text, decimal.Parse(RefundAmountTb.Text), RefundVatInfoCb.SelectedIndex);
-                // Total grows only after PrintRecRefund returns.
-                total += Refund;
+                // Total grows only when PrintRecRefund succeeds (or is queued, in async mode).
+                if (mCO.ResultCode == OPOS.CO.OPOS_SUCCESS)
+                    total += Refund;
 
                 // All three fields follow total, so the next subtotal or total call defaults to
                 // the sum of the lines.
@@ -426,7 +429,8 @@ namespace ValvoVel.Forms.FunctionForms
             {
                 decimal Refund = decimal.Parse(RefundAmountTb.Text);
                 mCO.PrintRecRefundVoid(RefundDescriptionTb.Text, decimal.Parse(RefundAmountTb.Text), RefundVatInfoCb.SelectedIndex);
-                total -= Refund;
+                if (mCO.ResultCode == OPOS.CO.OPOS_SUCCESS)
+                    total -= Refund;
 
                 TotalTotalTb.Text = total.ToString();
                 TotalPaymentTb.Text = total.ToString();
@@ -577,10 +581,9 @@ namespace ValvoVel.Forms.FunctionForms
 
             if (Test)
             {
-             	// The type sent is the selected list position plus one, and the cases below read
-             	// the same value as an ADJUSTMENT_TYPE. The call, the total update and the label
-             	// all depend on that mapping.
-             	mCO.PrintRecSubtotalAdjustment(SubtotalAdjTypeCb.SelectedIndex + 1,
+             	// The type sent is the one the chosen entry names, and the cases below read the
+             	// same value as an ADJUSTMENT_TYPE.
+             	mCO.PrintRecSubtotalAdjustment(AdjustmentType(SubtotalAdjTypeCb),
                                 SubtotalAdjDescriptionTb.Text, Adjustment);
                 
                 decimal RoundedAdjustment;
@@ -592,7 +595,7 @@ namespace ValvoVel.Forms.FunctionForms
 		                {
 			                //Insert using the decimal places.
 			                //
-			                switch (SubtotalAdjTypeCb.SelectedIndex + 1){
+			                switch (AdjustmentType(SubtotalAdjTypeCb)){
 			                    // Amount adjustments are rounded to DecimalPlaces with decimal
 			                    // Math.Round, which rounds halves to even. With 2 places, 1.235
 			                    // becomes 1.24 and 1.225 becomes 1.22.
@@ -648,7 +651,7 @@ namespace ValvoVel.Forms.FunctionForms
 	                {
 		                //Insert using the decimal places.
 			                //
-			                switch (SubtotalAdjTypeCb.SelectedIndex + 1){
+			                switch (AdjustmentType(SubtotalAdjTypeCb)){
 			                    // In async mode the outcome is not known when the call returns, so
 			                    // total is adjusted at once, the same way as above.
 			                    case (int) OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
@@ -725,8 +728,10 @@ namespace ValvoVel.Forms.FunctionForms
             if (Test)
             {
                 // Voiding an adjustment reverses its sign: a voided discount is added back and a
-                // voided surcharge is taken off. The same type mapping applies.
-                mCO.PrintRecSubtotalAdjustVoid(SubtotalAdjTypeCb.SelectedIndex + 1, Adjustment);
+                // voided surcharge is taken off. The same type mapping applies. A percentage works
+                // back from the adjusted total to the one before it; 100 percent left nothing to
+                // work back from.
+                mCO.PrintRecSubtotalAdjustVoid(AdjustmentType(SubtotalAdjTypeCb), Adjustment);
 
                 decimal RoundedAdjustment;
 	            if (!mCO.AsyncMode)
@@ -736,7 +741,7 @@ namespace ValvoVel.Forms.FunctionForms
 		            {
 			            //Insert using the decimal places.
 			            //
-			            switch (SubtotalAdjTypeCb.SelectedIndex + 1){
+			            switch (AdjustmentType(SubtotalAdjTypeCb)){
 			                case (int) OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
 				            {
 					            total += Math.Round(Math.Round(Adjustment, DecimalPlaces), DecimalPlaces);
@@ -754,7 +759,7 @@ namespace ValvoVel.Forms.FunctionForms
 					            //Insert using the decimal places. Decimal places is always 4 for percent 
 					            //discounts.
 					            //
-					            RoundedAdjustment = Math.Round(total / 100 * Math.Round(Adjustment, 4), DecimalPlaces);
+					            RoundedAdjustment = Adjustment == 100 ? 0 : Math.Round(total * 100 / (100 - Adjustment) - total, DecimalPlaces);
 
 					            total += RoundedAdjustment;
 
@@ -766,7 +771,7 @@ namespace ValvoVel.Forms.FunctionForms
 					            //Insert using the decimal places. Decimal places is always 4 for percent 
 					            //surcharges.
 					            //
-					            RoundedAdjustment = Math.Round(total / 100 * Math.Round(Adjustment, 4), DecimalPlaces);
+					            RoundedAdjustment = total - Math.Round(total * 100 / (100 + Math.Round(Adjustment, 4)), DecimalPlaces);
 
 					            total -= RoundedAdjustment;
 
@@ -784,7 +789,7 @@ namespace ValvoVel.Forms.FunctionForms
 	            else
 	            {
 		            // In async mode total is adjusted without waiting for the outcome.
-		            switch (SubtotalAdjTypeCb.SelectedIndex + 1)
+		            switch (AdjustmentType(SubtotalAdjTypeCb))
 		            {
 			            case (int) OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
 				            {
@@ -803,7 +808,7 @@ namespace ValvoVel.Forms.FunctionForms
 					            //Insert using the decimal places. Decimal places is always 4 for percent 
 					            //discounts.
 					            //
-					            RoundedAdjustment = Math.Round(total / 100 * Math.Round(Adjustment, 4), DecimalPlaces);
+					            RoundedAdjustment = Adjustment == 100 ? 0 : Math.Round(total * 100 / (100 - Adjustment) - total, DecimalPlaces);
 
 					            total += RoundedAdjustment;
 
@@ -815,7 +820,7 @@ namespace ValvoVel.Forms.FunctionForms
 					            //Insert using the decimal places. Decimal places is always 4 for percent 
 					            //surcharges.
 					            //
-					            RoundedAdjustment = Math.Round(total / 100 * Math.Round(Adjustment, 4), DecimalPlaces);
+					            RoundedAdjustment = total - Math.Round(total * 100 / (100 + Math.Round(Adjustment, 4)), DecimalPlaces);
 
 					            total -= RoundedAdjustment;
 
@@ -835,9 +840,9 @@ namespace ValvoVel.Forms.FunctionForms
 
         private void UpdateSubtotalAdjLabel()
         {
-            // The type shown is the selected position plus one, cast to ADJUSTMENT_TYPE, so it
-            // matches what the adjustment buttons send.
-            SubtotalAdjLbl.Text = "printRecSubtotalAdjustment( " + (OPOS.ADJUSTMENT_TYPE)(SubtotalAdjTypeCb.SelectedIndex + 1) + " , \"" +
+            // The type shown is the one the chosen entry names, so it matches what the adjustment
+            // buttons send.
+            SubtotalAdjLbl.Text = "printRecSubtotalAdjustment( " + (OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb) + " , \"" +
                    SubtotalAdjDescriptionTb.Text + "\" , " + SubtotalAdjAmountTb.Text + " )";
         }
 

@@ -38,13 +38,10 @@ namespace ValvoVel.Forms.FunctionForms
         #region Methods
         void init()
         {
-            // Capabilities only ever disable these groups. Nothing here enables them again, so a
-            // group disabled once stays disabled across re-init.
-            if (!mCO.CapXReport)
-                this.XReportGB.Enabled = false;
+            // Capabilities decide these groups again at every re-init.
+            this.XReportGB.Enabled = mCO.CapXReport;
 
-            if (!mCO.CapPowerLossReport)
-                this.PowerLossReportGB.Enabled = false;
+            this.PowerLossReportGB.Enabled = mCO.CapPowerLossReport;
 
             // init runs on every claim and every ReInitEvent, so the list is cleared first to
             // avoid duplicate entries.
@@ -58,11 +55,12 @@ namespace ValvoVel.Forms.FunctionForms
 
             // Round up to the next whole minute, hour and day, then step back one day. For
             // example, 14:37:25 becomes 14:38:00, then 15:00:00, then 00:00:00 of the next day,
-            // and finally 00:00:00 of the current day. Sub-second ticks are kept.
+            // and finally 00:00:00 of the current day; a step that already reached a whole hour or
+            // day adds nothing. Sub-second ticks are kept.
             DateTime sdt = DateTime.Now;
             sdt = sdt.AddSeconds(60 - sdt.Second);
-            sdt = sdt.AddMinutes(60 - sdt.Minute);
-            sdt = sdt.AddHours(24 - sdt.Hour);
+            sdt = sdt.AddMinutes((60 - sdt.Minute) % 60);
+            sdt = sdt.AddHours((24 - sdt.Hour) % 24);
             sdt = sdt.AddDays(-1);
 
             this.dateTimePicker1.Value = sdt;

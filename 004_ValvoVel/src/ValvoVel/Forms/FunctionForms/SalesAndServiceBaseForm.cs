@@ -2323,11 +2323,11 @@ namespace ValvoVel.Forms.FunctionForms {
 
             UpdateItemLabel();
 
-            FuelItem_description = ItemDescriptionTb.Text;
-            FuelItem_quantity = ItemQuantityTb.Text;
-            FuelItem_unitName = ItemUnitNameTb.Text;
-            FuelItem_unitPrice = ItemUnitPriceTb.Text;
-            FuelItem_VatInfoIndex = ItemVatInfoCb.SelectedIndex;
+            FuelItem_description = FuelItemDescriptionTb.Text;
+            FuelItem_quantity = FuelItemQuantityTb.Text;
+            FuelItem_unitName = FuelItemUnitNameTb.Text;
+            FuelItem_unitPrice = FuelItemUnitPriceTb.Text;
+            FuelItem_VatInfoIndex = FuelItemVatInfoCb.SelectedIndex;
             FuelItem_SpecialTaxName = ItemFuelSpecialTaxNameTb.Text;
             FuelItem_SpecialTax = FuelItemSpecialTaxTb.Text;
 
@@ -2335,7 +2335,7 @@ namespace ValvoVel.Forms.FunctionForms {
 
             ItemAdj_description = AdjDescriptionTb.Text;
             ItemAdj_amount = AdjAmountTb.Text;
-            ItemAdj_AdjType = AdjTypeCb.SelectedIndex;
+            ItemAdj_AdjType = AdjustmentType(AdjTypeCb) - 1;
             ItemAdj_VatInfoIndex = AdjVatInfoCb.SelectedIndex;
 
             UpdateItemAdjLabel();
@@ -2356,7 +2356,7 @@ namespace ValvoVel.Forms.FunctionForms {
 
             SubtotalAdj_description = SubtotalAdjDescriptionTb.Text;
             SubtotalAdj_amount = SubtotalAdjAmountTb.Text;
-            SubtotalAdj_Type = SubtotalAdjTypeCb.SelectedIndex;
+            SubtotalAdj_Type = AdjustmentType(SubtotalAdjTypeCb) - 1;
 
             UpdateSubtotalAdjLabel();
 
@@ -2699,11 +2699,9 @@ namespace ValvoVel.Forms.FunctionForms {
 
             #region AmountAdjustment
             if (mCO.CapAmountAdjustment) {
-                // The adjustment handlers send SelectedIndex + 1 as the ADJUSTMENT_TYPE value. The
-                // order in which entries are added here therefore decides which type each list
-                // position stands for: amount discount, amount surcharge, percentage discount,
-                // percentage surcharge. A surcharge is added only when CapPositiveAdjustment is
-                // set.
+                // The adjustment handlers send the ADJUSTMENT_TYPE that the chosen entry names:
+                // amount discount, amount surcharge, percentage discount, percentage surcharge. A
+                // surcharge is added only when CapPositiveAdjustment is set.
                 AdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT.ToString());
                 if (mCO.CapPositiveAdjustment)
                     AdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE.ToString());
@@ -2733,8 +2731,8 @@ namespace ValvoVel.Forms.FunctionForms {
             #endregion
 
             #region AmountSubAdjustment
-            // This follows the same order rule as the item adjustment list, because
-            // SubtotalAdj_Type + 1 is sent as the adjustment type.
+            // This follows the item adjustment list: SubtotalAdj_Type + 1 is the type the chosen
+            // entry names.
             if (mCO.CapSubAmountAdjustment) {
                 SubtotalAdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT.ToString());
                 if (mCO.CapPositiveSubtotalAdjustment)
@@ -2758,22 +2756,14 @@ namespace ValvoVel.Forms.FunctionForms {
             mCO.FillPredefinedPaymenLines(TotalDescCb);
 
             // Groups for calls the device does not report as supported are switched off as a
-            // whole, overriding the button states set below.
-            if (!mCO.CapPackageAdjustment) {
-                PackageAdjGB.Enabled = false;
-            }
+            // whole, overriding the button states set below; the others are switched on again.
+            PackageAdjGB.Enabled = mCO.CapPackageAdjustment;
 
-            if (!mCO.CapAdditionalLines) {
-                MessageGB.Enabled = false;
-            }
+            MessageGB.Enabled = mCO.CapAdditionalLines;
 
-            if (!mCO.CapReceiptNotPaid) {
-                NotPaidGB.Enabled = false;
-            }
+            NotPaidGB.Enabled = mCO.CapReceiptNotPaid;
 
-            if (!mCO.CapEmptyReceiptIsVoidable) {
-                VoidRcptGB.Enabled = false;
-            }
+            VoidRcptGB.Enabled = mCO.CapEmptyReceiptIsVoidable;
 
             // A disabled group box disables its children, so the fuel buttons stay unusable
             // whatever the printer state sets on them.
@@ -3294,9 +3284,7 @@ namespace ValvoVel.Forms.FunctionForms {
                 }
                 else {
 
-                    // In asynchronous mode a fuel line with zero unit price adds its price
-                    // whatever the quantity.
-                    if (item_unitPrice == 0) {
+                    if (item_unitPrice == 0 && item_quantity == 0) {
                         Total_total_decimal += System.Math.Round(item_Price, DecimalPlaces);
                         LastItemTotal = System.Math.Round(item_Price, DecimalPlaces);
                     }
@@ -3467,8 +3455,8 @@ namespace ValvoVel.Forms.FunctionForms {
             }
 
             if (isOk) {
-                // SelectedIndex + 1 turns the list position into the ADJUSTMENT_TYPE value. An
-                // empty list gives index -1, which sends 0.
+                // ItemAdj_AdjType + 1 is the ADJUSTMENT_TYPE that the chosen entry names. An
+                // empty list sends 0.
                 mCO.PrintRecItemAdjustment(ItemAdj_AdjType + 1, ItemAdj_description, itemAdj_amount, ItemAdj_VatInfoIndex);
                 if (!mCO.AsyncMode) {
                     if (mCO.ResultCode == OPOS.OPOS_Constants.OPOS_SUCCESS) {
@@ -3574,10 +3562,9 @@ namespace ValvoVel.Forms.FunctionForms {
                                 // This undoes a percentage discount by working back from the
                                 // reduced line amount. For example, a 10% discount left 1.37. Then
                                 // 1.37 * 100 / 90 = 1.5222, minus 1.37 gives 0.1522, which rounds
-                                // to 0.15 and restores 1.52. A value of 100 makes the divisor
-                                // zero, and decimal division then throws DivideByZeroException,
-                                // which is not among the exceptions caught above.
-                                subTotal = LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
+                                // to 0.15 and restores 1.52. A value of 100 left nothing to work
+                                // back from, so nothing is restored.
+                                subTotal = itemAdj_amount == 100 ? 0 : LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
                                 LastItemTotal += System.Math.Round(subTotal, DecimalPlaces);
                                 Total_total_decimal += System.Math.Round(subTotal, DecimalPlaces);
                                 break;
@@ -3605,7 +3592,7 @@ namespace ValvoVel.Forms.FunctionForms {
                             Total_total_decimal -= System.Math.Round(System.Math.Round(itemAdj_amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            subTotal = LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
+                            subTotal = itemAdj_amount == 100 ? 0 : LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
                             LastItemTotal += System.Math.Round(subTotal, DecimalPlaces);
                             Total_total_decimal += System.Math.Round(subTotal, DecimalPlaces);
                             break;
@@ -3643,7 +3630,7 @@ namespace ValvoVel.Forms.FunctionForms {
         }
 
         private void AdjTypeCb_SelectedIndexChanged(object sender, System.EventArgs e) {
-            ItemAdj_AdjType = AdjTypeCb.SelectedIndex;
+            ItemAdj_AdjType = AdjustmentType(AdjTypeCb) - 1;
             UpdateItemAdjLabel();
         }
 
@@ -3828,6 +3815,8 @@ namespace ValvoVel.Forms.FunctionForms {
             }
 
             if (isOk) {
+                // A percentage works back from the adjusted total to the one before it: 9.50 after
+                // a 5% discount gives back 0.50. 100 percent left nothing to work back from.
                 mCO.PrintRecSubtotalAdjustVoid(SubtotalAdj_Type + 1, subtotalAdjAmount);
                 if (!mCO.AsyncMode) {
                     if (mCO.ResultCode == OPOS.OPOS_Constants.OPOS_SUCCESS) {
@@ -3839,11 +3828,11 @@ namespace ValvoVel.Forms.FunctionForms {
                                 Total_total_decimal -= System.Math.Round(System.Math.Round(subtotalAdjAmount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                                decimal Item_DiscountPercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                                decimal Item_DiscountPercentage = subtotalAdjAmount == 100 ? 0 : System.Math.Round(Total_total_decimal * 100 / (100 - subtotalAdjAmount) - Total_total_decimal, DecimalPlaces);
                                 Total_total_decimal += Item_DiscountPercentage;
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                decimal Item_ChargePercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                                decimal Item_ChargePercentage = Total_total_decimal - System.Math.Round(Total_total_decimal * 100 / (100 + System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
                                 Total_total_decimal -= Item_ChargePercentage;
                                 break;
                         }
@@ -3864,11 +3853,11 @@ namespace ValvoVel.Forms.FunctionForms {
                             Total_total_decimal -= System.Math.Round(System.Math.Round(subtotalAdjAmount, DecimalPlaces), DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            decimal Item_DiscountPercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                            decimal Item_DiscountPercentage = subtotalAdjAmount == 100 ? 0 : System.Math.Round(Total_total_decimal * 100 / (100 - subtotalAdjAmount) - Total_total_decimal, DecimalPlaces);
                             Total_total_decimal += Item_DiscountPercentage;
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            decimal Item_ChargePercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                            decimal Item_ChargePercentage = Total_total_decimal - System.Math.Round(Total_total_decimal * 100 / (100 + System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
                             Total_total_decimal -= Item_ChargePercentage;
                             break;
                     }
@@ -3898,7 +3887,7 @@ namespace ValvoVel.Forms.FunctionForms {
         }
 
         private void SubtotalAdjTypeCb_SelectedIndexChanged(object sender, System.EventArgs e) {
-            SubtotalAdj_Type = SubtotalAdjTypeCb.SelectedIndex;
+            SubtotalAdj_Type = AdjustmentType(SubtotalAdjTypeCb) - 1;
             UpdateSubtotalAdjLabel();
         }
         #endregion

@@ -1425,22 +1425,10 @@ namespace ValvoVel.Forms.FunctionForms
             }
             mCO.FillPredefinedPaymenLines(TotalDescCb);
 
-            if (!mCO.CapPackageAdjustment)
-            {
-                PackageAdjGB.Enabled = false;
-            }
-            if (!mCO.CapAdditionalLines)
-            {
-                MessageGB.Enabled = false;
-            }
-            if (!mCO.CapReceiptNotPaid)
-            {
-                NotPaidGB.Enabled = false;
-            }
-            if (!mCO.CapEmptyReceiptIsVoidable)
-            {
-                VoidRcptGB.Enabled = false;
-            }
+            PackageAdjGB.Enabled = mCO.CapPackageAdjustment;
+            MessageGB.Enabled = mCO.CapAdditionalLines;
+            NotPaidGB.Enabled = mCO.CapReceiptNotPaid;
+            VoidRcptGB.Enabled = mCO.CapEmptyReceiptIsVoidable;
             VoidSubtotalAdjBtn.Enabled = false;
 
             if (mCO.DeviceEnabled)
@@ -1916,12 +1904,12 @@ namespace ValvoVel.Forms.FunctionForms
             }
             if (!error)
             {
-                mCO.PrintRecItemAdjustment(AdjTypeCb.SelectedIndex + 1, AdjDescriptionTb.Text, amount, AdjVatInfoCb.SelectedIndex);
+                mCO.PrintRecItemAdjustment(AdjustmentType(AdjTypeCb), AdjDescriptionTb.Text, amount, AdjVatInfoCb.SelectedIndex);
                 if (!mCO.AsyncMode)
                 {
                     if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
                     {
-                        switch ((OPOS.ADJUSTMENT_TYPE)(AdjTypeCb.SelectedIndex + 1))
+                        switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                         {
                             case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -1949,7 +1937,7 @@ namespace ValvoVel.Forms.FunctionForms
                 }
                 else
                 {
-                    switch ((OPOS.ADJUSTMENT_TYPE)(AdjTypeCb.SelectedIndex + 1))
+                    switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                     {
                         case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -2002,12 +1990,12 @@ namespace ValvoVel.Forms.FunctionForms
             }
             if (!error)
             {
-                mCO.PrintRecItemAdjustmentVoid(AdjTypeCb.SelectedIndex + 1, AdjDescriptionTb.Text, amount, AdjVatInfoCb.SelectedIndex);
+                mCO.PrintRecItemAdjustmentVoid(AdjustmentType(AdjTypeCb), AdjDescriptionTb.Text, amount, AdjVatInfoCb.SelectedIndex);
                 if (!mCO.AsyncMode)
                 {
                     if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
                     {
-                        switch ((OPOS.ADJUSTMENT_TYPE)(AdjTypeCb.SelectedIndex + 1))
+                        switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                         {
                             case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -2016,7 +2004,7 @@ namespace ValvoVel.Forms.FunctionForms
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
-                                decimal x = LastItemTotal * 100 / (100 - amount) - LastItemTotal;
+                                decimal x = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
                                 LastItemTotal += Math.Round(x, DecimalPlaces);
                                 Total_total_decimal += Math.Round(x, DecimalPlaces);
                                 break;
@@ -2035,7 +2023,7 @@ namespace ValvoVel.Forms.FunctionForms
                 }
                 else
                 {
-                    switch ((OPOS.ADJUSTMENT_TYPE)(AdjTypeCb.SelectedIndex + 1))
+                    switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                     {
                         case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -2044,7 +2032,7 @@ namespace ValvoVel.Forms.FunctionForms
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
-                            decimal x = LastItemTotal * 100 / (100 - amount) - LastItemTotal;
+                            decimal x = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
                             LastItemTotal += Math.Round(x, DecimalPlaces);
                             Total_total_decimal += Math.Round(x, DecimalPlaces);
                             break;
@@ -2067,7 +2055,7 @@ namespace ValvoVel.Forms.FunctionForms
         private void UpdateItemAdjLabel()
         {
             ItemAdjLbl.Text = "printRecItemAdjustment( " +
-            ((OPOS.ADJUSTMENT_TYPE)(AdjTypeCb.SelectedIndex + 1)).ToString() + " , \"" +
+            ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb)).ToString() + " , \"" +
             AdjDescriptionTb.Text + "\" , " +
             AdjAmountTb.Text.ToString() + " , " +
             AdjVatInfoCb.SelectedIndex.ToString() + " )";
@@ -2204,12 +2192,12 @@ namespace ValvoVel.Forms.FunctionForms
 
             if (!error)
             {
-                mCO.PrintRecSubtotalAdjustment(SubtotalAdjTypeCb.SelectedIndex + 1, SubtotalAdjDescriptionTb.Text, amount);
+                mCO.PrintRecSubtotalAdjustment(AdjustmentType(SubtotalAdjTypeCb), SubtotalAdjDescriptionTb.Text, amount);
                 if (!mCO.AsyncMode)
                 {
                     if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
                     {
-                        switch ((OPOS.ADJUSTMENT_TYPE)(SubtotalAdjTypeCb.SelectedIndex + 1))
+                        switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                         {
                             case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -2235,7 +2223,7 @@ namespace ValvoVel.Forms.FunctionForms
                 }
                 else
                 {
-                    switch ((OPOS.ADJUSTMENT_TYPE)(SubtotalAdjTypeCb.SelectedIndex + 1))
+                    switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                     {
                         case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -2283,12 +2271,14 @@ namespace ValvoVel.Forms.FunctionForms
             }
             if (!error)
             {
-                mCO.PrintRecSubtotalAdjustVoid(SubtotalAdjTypeCb.SelectedIndex + 1, amount);
+                // A percentage works back from the adjusted total to the one before it; 100
+                // percent left nothing to work back from.
+                mCO.PrintRecSubtotalAdjustVoid(AdjustmentType(SubtotalAdjTypeCb), amount);
                 if (!mCO.AsyncMode)
                 {
                     if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
                     {
-                        switch ((OPOS.ADJUSTMENT_TYPE)(SubtotalAdjTypeCb.SelectedIndex + 1))
+                        switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                         {
                             case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -2297,11 +2287,11 @@ namespace ValvoVel.Forms.FunctionForms
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
-                                decimal x = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                                decimal x = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
                                 Total_total_decimal += x;
                                 break;
                             case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
-                                decimal y = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                                decimal y = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
                                 Total_total_decimal -= y;
                                 break;
                         }
@@ -2314,7 +2304,7 @@ namespace ValvoVel.Forms.FunctionForms
                 }
                 else
                 {
-                    switch ((OPOS.ADJUSTMENT_TYPE)(SubtotalAdjTypeCb.SelectedIndex + 1))
+                    switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                     {
                         case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
@@ -2323,11 +2313,11 @@ namespace ValvoVel.Forms.FunctionForms
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
-                            decimal x = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                            decimal x = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
                             Total_total_decimal += x;
                             break;
                         case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
-                            decimal y = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                            decimal y = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
                             Total_total_decimal -= y;
                             break;
                     }
@@ -2346,7 +2336,7 @@ namespace ValvoVel.Forms.FunctionForms
         private void UpdateSubtotalAdjLabel()
         {
             SubtotalAdjLbl.Text = "printRecSubtotalAdjustment( " +
-            (OPOS.ADJUSTMENT_TYPE)(SubtotalAdjTypeCb.SelectedIndex + 1) + " , \"" +
+            (OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb) + " , \"" +
             SubtotalAdjDescriptionTb.Text + "\" , " +
             SubtotalAdjAmountTb.Text + " )";
         }
