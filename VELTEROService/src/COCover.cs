@@ -94,8 +94,7 @@ namespace VELTEROService
             {
                
                 ErrorString = ((OPOS.ERROR_CODE)(CO.ResultCode)).ToString();
-                OPOS.ERROR_CODE errCod = (OPOS.ERROR_CODE)(CO.ResultCode);
-                switch (errCod)
+                switch ((OPOS.ERROR_CODE)CO.ResultCode)
                 {
                        
                     case OPOS.ERROR_CODE.OPOS_E_NOHARDWARE: ErrorString = ErrorString + ": Device not found"; break;
