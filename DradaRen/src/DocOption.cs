@@ -29,8 +29,7 @@ namespace DradaRen
                 {
                     if (Key.GetValueKind(strPartialPrint) == Microsoft.Win32.RegistryValueKind.DWord)
                     {
-                        int i = (int)Key.GetValue(strPartialPrint);
-                        switch (i)
+                        switch ((int)Key.GetValue(strPartialPrint))
                         {
                             case 0:
                                 PartialPrintCb.Checked = false;
@@ -53,10 +52,10 @@ namespace DradaRen
                 {
                     if (Key.GetValueKind(strTaxPrint) == Microsoft.Win32.RegistryValueKind.DWord) {
                         int taxFlags = (int)Key.GetValue(strTaxPrint);
-                        taxTotal.Checked = (taxFlags & 0x00000001) != 0;
-                        taxWT.Checked = (taxFlags & 0x00000002) != 0;
-                        taxWO.Checked = (taxFlags & 0x00000004) != 0;
-                        radioName.Checked = (taxFlags & 0x40000000) != 0;
+                        taxTotal.Checked = (taxFlags & VELTERO_TK_TAX_PRINT_TAX_TO) != 0;
+                        taxWT.Checked = (taxFlags & VELTERO_TK_TAX_PRINT_TAX_WT) != 0;
+                        taxWO.Checked = (taxFlags & VELTERO_TK_TAX_PRINT_TAX_WO) != 0;
+                        radioName.Checked = (taxFlags & VELTERO_TK_TAX_PRINT_TAX1) != 0;
                         radioNumber.Checked = !radioName.Checked;
                     }
                 }
