@@ -187,9 +187,7 @@ namespace DradaRen
       if (TaxTO) flags |= VELTERO_TK_PRINT_FLAGS_TAX_TO;
       if (TaxWT) flags |= VELTERO_TK_PRINT_FLAGS_TAX_WT;
       if (TaxWO) flags |= VELTERO_TK_PRINT_FLAGS_TAX_WO;
-      // TaxView is saved in the same bit as EJ_DOC_FLAG_CENTER_ALIGN (0x40000000), and line 217
-      // reads it back from that bit.
-      if (TaxView) flags |= EJ_DOC_FLAG_CENTER_ALIGN;
+      if (TaxView) flags |= VELTERO_TK_PRINT_FLAGS_TAX1;
       if (MarkTotal) flags |= VELTERO_TK_PRINT_FLAGS_MARK_TOTAL;
       Key.SetValue(strPrintFlags, flags, RegistryValueKind.DWord);
       Key.SetValue(strTaxNames, DefaultNames, RegistryValueKind.String);
@@ -211,7 +209,7 @@ namespace DradaRen
       TaxTO = (flags & VELTERO_TK_PRINT_FLAGS_TAX_TO) != 0;
       TaxWO = (flags & VELTERO_TK_PRINT_FLAGS_TAX_WO) != 0;
       TaxWT = (flags & VELTERO_TK_PRINT_FLAGS_TAX_WT) != 0;
-      TaxView = (flags & EJ_DOC_FLAG_CENTER_ALIGN) != 0;
+      TaxView = (flags & VELTERO_TK_PRINT_FLAGS_TAX1) != 0;
       MarkTotal = (flags & VELTERO_TK_PRINT_FLAGS_MARK_TOTAL) != 0;
       // If no tax names are stored, the default comes from the resource string.
       DefaultNames = (string)Key.GetValue(strTaxNames, Strings.IDS_OPT_REG_DEFAULT_NAMES);
