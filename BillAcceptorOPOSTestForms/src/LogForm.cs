@@ -375,9 +375,7 @@ namespace BillAcceptorOPOSTest.Forms
                 case ItemContainer.ITEM_TYPES.PowerNotify:
                     {
                         strText = item.Get_Type().ToString();
-                        // POWER_NOTTIFY is the enum's name as declared, so it must stay spelled
-                        // this way.
-                        strText += " = " + ((POWER_NOTTIFY)item.As<ItemContainer.PowerNotify>().value).ToString();
+                        strText += " = " + ((POWER_NOTIFY)item.As<ItemContainer.PowerNotify>().value).ToString();
                         strText += "\r\n";
                         SetText(this.richTextBox1, strText, Color.Black);
                     }
