@@ -569,7 +569,7 @@ namespace OPOS
 
         #region Methods
 
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginFiscalDocument(Int32 DocumentAmount)
         {
             // The call is logged before it is sent to the driver, so the log shows the attempt
@@ -579,56 +579,56 @@ namespace OPOS
             mCO.BeginFiscalDocument(DocumentAmount);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginFiscalReceipt(bool PrintHeader)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.BeginFiscalReceipt, new item_container.BeginFiscalReceipt(PrintHeader)));
             mCO.BeginFiscalReceipt(PrintHeader);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginFixedOutput(Int32 Station, Int32 DocumentType)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.BeginFixedOutput, new item_container.BeginFixedOutput(Station, DocumentType)));
             mCO.BeginFixedOutput(Station, DocumentType);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginInsertion(Int32 Timeout)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.BeginInsertion, new item_container.BeginInsertion(Timeout)));
             mCO.BeginInsertion(Timeout);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginItemList(Int32 VatID)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.BeginItemList, new item_container.BeginItemList(VatID)));
             mCO.BeginItemList(VatID);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginNonFiscal()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.BeginNonFiscal, new item_container.BeginNonFiscal()));
             mCO.BeginNonFiscal();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginRemoval(Int32 Timeout)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.BeginRemoval, new item_container.BeginRemoval(Timeout)));
             mCO.BeginRemoval(Timeout);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void BeginTraining()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.BeginTraining, new item_container.BeginTraining()));
             mCO.BeginTraining();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void CheckHealth(Int32 Level)
         {
             // CheckHealth is logged and compared like other commands; its Level argument is passed
@@ -642,14 +642,14 @@ namespace OPOS
         /// properties that only become readable once the device is claimed start from a fresh
         /// baseline and are not all reported as changes.
         /// </summary>
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void ClaimDevice(Int32 Timeout)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.ClaimDevice, new item_container.ClaimDevice(Timeout)));
             mCO.ClaimDevice(Timeout);
             InitPropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void ClearError()
         {
             // Properties are compared afterwards because clearing an error can change the error
@@ -658,7 +658,7 @@ namespace OPOS
             mCO.ClearError();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void ClearOutput()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.ClearOutput, new item_container.ClearOutput()));
@@ -670,7 +670,7 @@ namespace OPOS
         /// DeviceEnabled, and writes each new value back into PropDump so a later comparison does
         /// not report the same change again.
         /// </summary>
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void Close()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.Close, new item_container.Close()));
@@ -707,7 +707,7 @@ namespace OPOS
         /// The call is logged after the driver returns so the entry can hold the result; if the
         /// driver throws, nothing is logged and the comparison is skipped.
         /// </summary>
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void CompareFirmwareVersion(string FirmwareFileName, out Int32 pResult)
         {
             // pResult must be assigned before it is copied, so the logged starting value is always
@@ -738,7 +738,7 @@ namespace OPOS
         /// after the driver call succeeds, so a DirectIO that throws leaves no log entry and skips
         /// the property comparison.
         /// </summary>
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void DirectIO(Int32 Command, ref Int32 pData, ref string pString)
         {
             // Copies are taken before the call because pData and pString are passed by reference
@@ -751,56 +751,56 @@ namespace OPOS
 
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndFiscalDocument()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndFiscalDocument, new item_container.EndFiscalDocument()));
             mCO.EndFiscalDocument();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndFiscalReceipt(bool PrintHeader)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndFiscalReceipt, new item_container.EndFiscalReceipt(PrintHeader)));
             mCO.EndFiscalReceipt(PrintHeader);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndFixedOutput()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndFixedOutput, new item_container.EndFixedOutput()));
             mCO.EndFixedOutput();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndInsertion()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndInsertion, new item_container.EndInsertion()));
             mCO.EndInsertion();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndItemList()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndItemList, new item_container.EndItemList()));
             mCO.EndItemList();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndNonFiscal()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndNonFiscal, new item_container.EndNonFiscal()));
             mCO.EndNonFiscal();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndRemoval()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndRemoval, new item_container.EndRemoval()));
             mCO.EndRemoval();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void EndTraining()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.EndTraining, new item_container.EndTraining()));
@@ -811,7 +811,7 @@ namespace OPOS
         /// OptArgs is passed to the driver as an out argument, so its incoming value reaches the
         /// log only through OptArgs0 and is never sent to the driver.
         /// </summary>
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void GetData(Int32 DataItem, ref Int32 OptArgs, out string Data)
         {
             // Data starts as an empty string so the logged starting value is defined; it is always
@@ -828,7 +828,7 @@ namespace OPOS
 
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void GetDate(out string Date)
         {
             Date = "";
@@ -842,7 +842,7 @@ namespace OPOS
 
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void GetTotalizer(Int32 VatID, Int32 OptArgs, out string Data)
         {
             Data = "";
@@ -855,7 +855,7 @@ namespace OPOS
             this.OnCall(new item_container(item_container.ITEM_TYPE.GetTotalizer, new item_container.GetTotalizer(VatID, OptArgs, Data0, Data)));
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void GetVatEntry(Int32 VatID, Int32 OptArgs, out Int32 VatRate)
         {
             // VatRate is set to 0 only so it can be logged as the starting value; the driver's
@@ -872,7 +872,7 @@ namespace OPOS
         /// Open seeds the snapshot directly instead of comparing, because before a successful open
         /// there is no earlier snapshot worth comparing against.
         /// </summary>
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void Open(string DeviceName)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.Open, new item_container.Open(DeviceName)));
@@ -899,14 +899,14 @@ namespace OPOS
             PropDump.ErrorString = ErrorString;
             this.OnChanged(new item_container(item_container.ITEM_TYPE.ErrorString, new item_container.ErrorString(PropDump.ErrorString)));
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintDuplicateReceipt()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.PrintDuplicateReceipt, new item_container.PrintDuplicateReceipt()));
             mCO.PrintDuplicateReceipt();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintFiscalDocumentLine(string DocumentLine)
         {
             // With AsyncMode on, the print is only queued when this returns, so comparing
@@ -916,7 +916,7 @@ namespace OPOS
             mCO.PrintFiscalDocumentLine(DocumentLine);
             if (!mCO.AsyncMode) ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintFixedOutput(Int32 DocumentType, Int32 LineNumber, string Data)
         {
             // The property comparison is skipped in AsyncMode for the same reason as in
@@ -925,7 +925,7 @@ namespace OPOS
             mCO.PrintFixedOutput(DocumentType, LineNumber, Data);
             if (!mCO.AsyncMode) ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintNormal(Int32 Station, string Data)
         {
             // The property comparison is skipped in AsyncMode because the output may still be
@@ -934,21 +934,21 @@ namespace OPOS
             mCO.PrintNormal(Station, Data);
             if (!mCO.AsyncMode) ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintPeriodicTotalsReport(string Date1, string Date2)
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.PrintPeriodicTotalsReport, new item_container.PrintPeriodicTotalsReport(Date1, Date2)));
             mCO.PrintPeriodicTotalsReport(Date1, Date2);
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintPowerLossReport()
         {
             this.OnCall(new item_container(item_container.ITEM_TYPE.PrintPowerLossReport, new item_container.PrintPowerLossReport()));
             mCO.PrintPowerLossReport();
             ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintRecCash(Decimal Amount)
         {
             // The property comparison is skipped in AsyncMode because the output may still be
@@ -957,7 +957,7 @@ namespace OPOS
             mCO.PrintRecCash(Amount);
             if (!mCO.AsyncMode) ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintRecItem(string Description, Decimal Price, Int32 Quantity, Int32 VatInfo, Decimal UnitPrice, string UnitName)
         {
             // All six arguments are logged before the driver call, so a rejected item still
@@ -966,7 +966,7 @@ namespace OPOS
             mCO.PrintRecItem(Description, Price, Quantity, VatInfo, UnitPrice, UnitName);
             if (!mCO.AsyncMode) ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintRecItemAdjustment(Int32 AdjustmentType, string Description, Decimal Amount, Int32 VatInfo)
         {
             // The property comparison is skipped in AsyncMode because the output may still be
@@ -975,7 +975,7 @@ namespace OPOS
             mCO.PrintRecItemAdjustment(AdjustmentType, Description, Amount, VatInfo);
             if (!mCO.AsyncMode) ComparePropDump();
         }
-        [AutoComplitAdd]
+        [AutoCompleteAdd]
         public void PrintRecItemAdjustmentVoid(Int32 AdjustmentType, string Description, Decimal Amount, Int32 VatInfo)
         {
             // The property comparison is skipped in AsyncMode because the output may still be

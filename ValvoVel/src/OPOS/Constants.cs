@@ -6,7 +6,7 @@ namespace OPOS
     /// Marks the CO methods that the console offers; nothing reads it.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method)]
-    public class AutoComplitAddAttribute : Attribute
+    public class AutoCompleteAddAttribute : Attribute
     {
     }
 
