@@ -728,7 +728,7 @@ namespace OPOS
         /// </summary>
         public void RawDirectIO(Int32 Command, ref Int32 pData, ref string pString)
         {
-            if (mCO.DirectIO(Command, ref pData, ref pString) != 0)
+            if (mCO.DirectIO(Command, ref pData, ref pString) != OPOS_SUCCESS)
             {
                 throw new Exception(mCO.ErrorString);
             }
@@ -880,7 +880,7 @@ namespace OPOS
 
             // IsOpen is true only when OpenResult is zero; any non-zero OpenResult is treated as
             // not open.
-            if (OpenResult == 0) IsOpen = true; else IsOpen = false;
+            if (OpenResult == OPOS_SUCCESS) IsOpen = true; else IsOpen = false;
 
             // These five values are written to PropDump and reported every time, even when they
             // match the previous snapshot, so each Open leaves a complete record of its outcome.

@@ -324,7 +324,7 @@ namespace OPOS
                 PropDump.ResultCodeEx = i;
                 if (ResultCode == 114) OnChanged(new item_container(item_container.ITEM_TYPE.ResultCodeEx, new item_container.ResultCodeEx(i)));
             }
-            if (ResultCode != 0 && errorEvent != null) errorEvent(ResultCode, ResultCodeEx, ErrorString);
+            if (ResultCode != OPOS_SUCCESS && errorEvent != null) errorEvent(ResultCode, ResultCodeEx, ErrorString);
         }
 
         #endregion
