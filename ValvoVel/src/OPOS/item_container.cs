@@ -609,11 +609,7 @@ namespace OPOS
 		public class BeginFiscalDocument	: queue_item{ public int DocumentAmount;			public BeginFiscalDocument	(int pDocumentAmount)	{DocumentAmount = pDocumentAmount;}}
 		public class BeginFiscalReceipt		: queue_item{ public bool PrintHeader;			public BeginFiscalReceipt	(bool pPrintHeader)		{PrintHeader = pPrintHeader;}}
 		public class BeginFixedOutput		: queue_item{ public int Station, DocumentType;	public BeginFixedOutput		(int pStation, int pDocumentType)	{Station = pStation;DocumentType = pDocumentType;}}
-		/// <summary>
-		/// The constructor parameter is named pStation, but its value goes into Timeout. Readers of
-		/// this record see it only as Timeout.
-		/// </summary>
-		public class BeginInsertion			: queue_item{ public int Timeout;					public BeginInsertion		(int pStation)			{Timeout = pStation;}}
+		public class BeginInsertion			: queue_item{ public int Timeout;					public BeginInsertion		(int pTimeout)			{Timeout = pTimeout;}}
 		public class BeginItemList			: queue_item{ public int VatID;					public BeginItemList		(int pVatID)	{VatID = pVatID;}}
 		/// <summary>
 		/// Records with an empty body carry no arguments. The type tag alone identifies the call.
