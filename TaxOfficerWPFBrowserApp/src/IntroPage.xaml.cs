@@ -28,7 +28,7 @@ namespace TaxOfficerWPFBrowserApp
         {
             // Loaded runs again when navigation returns to this page, so the device link is
             // dropped each time and reconnected only by Next.
-            TOBLogic.Disconnct();
+            TOBLogic.Disconnect();
             label1.Content = "Программа налогового инспектора. Версия " 
                 + Assembly.GetExecutingAssembly().GetName().Version.ToString(3);
         }

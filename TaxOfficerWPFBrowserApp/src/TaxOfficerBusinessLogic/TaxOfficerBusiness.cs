@@ -216,7 +216,7 @@ namespace TaxOfficerBusinessLogic
             return statusStr;
         }
 
-        public void Disconnct()
+        public void Disconnect()
         {
             OnStatusUpdate(STATUS.BUSY, "Отключение...");
             mCO.Close();
@@ -352,8 +352,7 @@ namespace TaxOfficerBusinessLogic
             CheckError();
             if (tmp != null)
             {
-                DateTime retdt = new DateTime(int.Parse(tmp.Substring(4, 4)), int.Parse(tmp.Substring(2, 2)), int.Parse(tmp.Substring(0, 2)), int.Parse(tmp.Substring(8, 2)), int.Parse(tmp.Substring(10, 2)), 0);
-                return retdt;
+                return new DateTime(int.Parse(tmp.Substring(4, 4)), int.Parse(tmp.Substring(2, 2)), int.Parse(tmp.Substring(0, 2)), int.Parse(tmp.Substring(8, 2)), int.Parse(tmp.Substring(10, 2)), 0);
             }
             return new DateTime();
         }
