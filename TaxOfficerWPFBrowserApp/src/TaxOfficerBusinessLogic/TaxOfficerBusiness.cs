@@ -300,12 +300,12 @@ namespace TaxOfficerBusinessLogic
         public bool NILogin(string password)
         {
             const int REGISTRATION_NI_PASSWORD = 2580;
-            int timeout = 0;
+            int data = 0;
             string str = password;
 
             OnStatusUpdate(STATUS.BUSY, "Ввод пароля НИ...");
             
-            mCO.DirectIO(RegistrCMD.Cmd, ref timeout, ref str);
+            mCO.DirectIO(RegistrCMD.Cmd, ref data, ref str);
             try
             {
                 CheckError();
@@ -656,11 +656,11 @@ namespace TaxOfficerBusinessLogic
         /// </summary>
         public void EKLZPrintDayResults(int DayNum)
         {
-            int timeout = 0;
+            int data = 0;
             
             //проверка поддержки
             string tmp = "";
-            mCO.DirectIO((int)DIRECTIO.POS_RI_COMMAND_LIST, ref timeout, ref tmp);
+            mCO.DirectIO((int)DIRECTIO.POS_RI_COMMAND_LIST, ref data, ref tmp);
             CheckError();
             CmdInfo[] cmdlist = CmdInfo.GetCommands(tmp);
             bool PrintDayResults_OK = false;
@@ -724,16 +724,16 @@ namespace TaxOfficerBusinessLogic
         public void NIOpRep()
         {
             OnStatusUpdate(STATUS.BUSY, "Оперативный отчет НИ...");
-            int timeout = 0;
+            int data = 0;
             string str = NIPassword;
 
-            mCO.DirectIO(RegistrCMD.Cmd, ref timeout, ref str);
+            mCO.DirectIO(RegistrCMD.Cmd, ref data, ref str);
             CheckError();
 
-            timeout = 0;
+            data = 0;
             str = "";
             mCO.SetPOSID("", "");
-            mCO.DirectIO((int)DIRECTIO.POS_RI_REPORT_NI_TODAY, ref timeout, ref str);
+            mCO.DirectIO((int)DIRECTIO.POS_RI_REPORT_NI_TODAY, ref data, ref str);
             CheckError();
 
             OnStatusUpdate(STATUS.READY, "Завершено");
@@ -762,9 +762,9 @@ namespace TaxOfficerBusinessLogic
             string BegStr = BegDate.ToString("ddMMyyyyHHmm");
             string EndStr = EndDate.ToString("ddMMyyyyHHmm");
 
-            int timeout = 0;
+            int data = 0;
             string str = NIPassword;
-            mCO.DirectIO(RegistrCMD.Cmd, ref timeout, ref str);
+            mCO.DirectIO(RegistrCMD.Cmd, ref data, ref str);
             CheckError();
             mCO.SetPOSID("", "");
             mCO.PrintReport((int)REPORT_TYPE.FPTR_RT_DATE, BegStr, EndStr);
@@ -792,9 +792,9 @@ namespace TaxOfficerBusinessLogic
                 VelteRoTKKey.SetValue("FiscalReportFlags", tmp2, RegistryValueKind.DWord);
             }
 
-            int timeout = 0;
+            int data = 0;
             string str = NIPassword;
-            mCO.DirectIO(RegistrCMD.Cmd, ref timeout, ref str);
+            mCO.DirectIO(RegistrCMD.Cmd, ref data, ref str);
             CheckError();
             mCO.SetPOSID("", "");
             mCO.PrintReport((int)REPORT_TYPE.FPTR_RT_EOD_ORDINAL, BegDay.ToString(), EndDay.ToString());
@@ -811,17 +811,17 @@ namespace TaxOfficerBusinessLogic
         public void NIRereg(string INN, string RegNum, string NewPass)
         {
             OnStatusUpdate(STATUS.BUSY, "Фискализация/Перерегистрация...");
-            int timeout = 0;
+            int data = 0;
             string str = NIPassword;
-            mCO.DirectIO(RegistrCMD.Cmd, ref timeout, ref str);
+            mCO.DirectIO(RegistrCMD.Cmd, ref data, ref str);
             CheckError();
 
             ReregCMD.Items[0].Value = INN;
             ReregCMD.Items[1].Value = RegNum;
             ReregCMD.Items[2].Value = NewPass;
-            timeout = 0;
+            data = 0;
             str = "";
-            mCO.DirectIO(ReregCMD.Cmd, ref timeout, ref str);
+            mCO.DirectIO(ReregCMD.Cmd, ref data, ref str);
             CheckError();
             foreach (ItemBase item in ReregCMD.Items)
             {
@@ -830,22 +830,22 @@ namespace TaxOfficerBusinessLogic
                     foreach (string add_param in (StringCollection)item.Value)
                     {
                         str = add_param;
-                        timeout = item.Flag;
-                        mCO.DirectIO((int)DIRECTIO.POS_RI_SET_ADD_PARAM, ref timeout, ref str);
+                        data = item.Flag;
+                        mCO.DirectIO((int)DIRECTIO.POS_RI_SET_ADD_PARAM, ref data, ref str);
                         CheckError();
                     }
                 }
                 else
                 {
                     str = item.ToString();
-                    timeout = item.Flag;
-                    mCO.DirectIO((int)DIRECTIO.POS_RI_SET_ADD_PARAM, ref timeout, ref str);
+                    data = item.Flag;
+                    mCO.DirectIO((int)DIRECTIO.POS_RI_SET_ADD_PARAM, ref data, ref str);
                     CheckError();
                 }
             }
             str = string.Empty;
-            timeout = 0;
-            mCO.DirectIO((int)DIRECTIO.POS_RI_DO, ref timeout, ref str);
+            data = 0;
+            mCO.DirectIO((int)DIRECTIO.POS_RI_DO, ref data, ref str);
             CheckError();
             OnStatusUpdate(STATUS.READY, "Завершено");
         }
@@ -960,9 +960,9 @@ namespace TaxOfficerBusinessLogic
                 int tmp = (int)VelteRoTKKey.GetValue("CutterInfo");
                 if ((tmp & 0x80) != 0x80)
                 {
-                    int timeout = 0;
+                    int data = 0;
                     string str = "1b6403";
-                    CO.DirectIO((int)DIRECTIO.POS_RI_FISCAL_DATA_RAW, ref timeout, ref str);
+                    CO.DirectIO((int)DIRECTIO.POS_RI_FISCAL_DATA_RAW, ref data, ref str);
                 }
             }
         }
