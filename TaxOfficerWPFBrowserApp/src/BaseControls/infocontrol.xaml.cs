@@ -26,7 +26,7 @@ namespace TaxOfficerWPFBrowserApp.BaseControls
                 OkEvent(); // вызов события
         }
 
-        private void YesBtn_Click(object sender, RoutedEventArgs e)
+        private void OkBtn_Click(object sender, RoutedEventArgs e)
         {
             // Hiding before OnOk lets an OkEvent handler call Show again and keep the message
             // visible.
