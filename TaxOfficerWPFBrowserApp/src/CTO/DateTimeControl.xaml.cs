@@ -95,7 +95,7 @@ namespace TaxOfficerWPFBrowserApp.CTO
             DateTimeCtrl.Value = DateTime.Now;
         }
 
-        private void SyncDateTymeBtn_Click(object sender, RoutedEventArgs e)
+        private void SyncDateTimeBtn_Click(object sender, RoutedEventArgs e)
         {
             // This must be set before ConfirmControl.Show, because the Yes handler uses it.
             type = OP_TYPE.SYNC; // Синхронизация времени
