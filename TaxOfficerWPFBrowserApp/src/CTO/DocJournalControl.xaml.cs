@@ -54,9 +54,8 @@ namespace TaxOfficerWPFBrowserApp.CTO
 					TreeViewItem fldItem = null;
 
 					// Equal dates share one group, so each date appears once.
-					foreach (TreeViewItem val in docDate)
+					foreach (TreeViewItem item in docDate)
 					{
-						TreeViewItem item = val;
 						if ((DateTime)item.Header == date)
 						{
 							fldItem = item;
@@ -65,29 +64,28 @@ namespace TaxOfficerWPFBrowserApp.CTO
 					}
 					if (!fld)
 					{
-						TreeViewItem aitem = new TreeViewItem();
-						aitem.Header = date;
-						TreeViewItem bitem = new TreeViewItem();
-						bitem.Tag = fileName;
-						bitem.Header = fileBaseName.Substring(11, 5);
-						aitem.Items.Add(bitem);
-						docDate.Add(aitem);
+						TreeViewItem dateItem = new TreeViewItem();
+						dateItem.Header = date;
+						TreeViewItem docItem = new TreeViewItem();
+						docItem.Tag = fileName;
+						docItem.Header = fileBaseName.Substring(11, 5);
+						dateItem.Items.Add(docItem);
+						docDate.Add(dateItem);
 					}
 					else
 					{
-						TreeViewItem bitem = new TreeViewItem();
-						bitem.Tag = fileName;
-						bitem.Header = fileBaseName.Substring(11, 5);
-						fldItem.Items.Add(bitem);
+						TreeViewItem docItem = new TreeViewItem();
+						docItem.Tag = fileName;
+						docItem.Header = fileBaseName.Substring(11, 5);
+						fldItem.Items.Add(docItem);
 					}
 				}
 			}
             // Groups keep the order their first file was listed in, and all start expanded.
-            foreach (TreeViewItem fldTreeItem in docDate)
+            foreach (TreeViewItem item in docDate)
             {
-				TreeViewItem item = (TreeViewItem)fldTreeItem;
 				item.IsExpanded = true;
-				DocView.Items.Add((TreeViewItem)item);
+				DocView.Items.Add(item);
 			}
             // Selecting the first leaf raises SelectedItemChanged, which loads that document.
             if (DocView.Items.Count != 0)
