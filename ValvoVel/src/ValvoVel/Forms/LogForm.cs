@@ -249,7 +249,7 @@ namespace ValvoVel.Forms
         #region Constructors
 
         /// <summary>
-        /// The order matters here. InitializeComponent must run before SetAutocomplitSource,
+        /// The order matters here. InitializeComponent must run before SetAutocompleteSource,
         /// because that method fills textBox1. The settings must be read before the session header
         /// is written to the file.
         /// </summary>
@@ -289,7 +289,7 @@ namespace ValvoVel.Forms
                 }
             }
 
-            SetAutocomplitSource();
+            SetAutocompleteSource();
             
             // The copy is built with the culture name and no user overrides. Changing its
             // separator therefore leaves the thread's own culture untouched.
@@ -313,10 +313,9 @@ namespace ValvoVel.Forms
         /// Offers the name of every public field of ITEM_TYPE as a suggestion while typing in the
         /// command box.
         /// </summary>
-        void SetAutocomplitSource()
+        void SetAutocompleteSource()
         {
-            Type enm_type = typeof(OPOS.item_container.ITEM_TYPE);
-            foreach (FieldInfo fi in enm_type.GetFields()) textBox1.AutoCompleteCustomSource.Add(fi.Name);
+            foreach (FieldInfo fi in typeof(OPOS.item_container.ITEM_TYPE).GetFields()) textBox1.AutoCompleteCustomSource.Add(fi.Name);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace ValvoVel.Forms
     private System.Windows.Forms.ColumnHeader NameColumn;
     private System.Windows.Forms.ColumnHeader ValueColumn;
 
-    private bool Clamed;
+    private bool Claimed;
     private bool RecEmpty;
     private bool RecNearEnd;
 
@@ -177,7 +177,7 @@ namespace ValvoVel.Forms
         listView1.Items[i].SubItems.Add("");
 
       // All flags start false, so nothing is shown before the first Claimed event.
-      Clamed = false;
+      Claimed = false;
       RecEmpty = false;
       RecNearEnd = false;
     }
@@ -197,13 +197,13 @@ namespace ValvoVel.Forms
       {
         // The Claimed event is checked before the switch, so a release empties the rows and gates
         // every later update in this same call.
-        Clamed = item.As_Claimed().value;
+        Claimed = item.As_Claimed().value;
 
-        if (!Clamed)
+        if (!Claimed)
           Clear();
       }
 
-      // Closing the device empties the rows, but the Clamed flag is not changed by this event.
+      // Closing the device empties the rows, but the Claimed flag is not changed by this event.
       if (item.Get_Type() == OPOS.item_container.ITEM_TYPE.IsOpen)
       {
         if (!(item.As_IsOpen().value))
@@ -212,7 +212,7 @@ namespace ValvoVel.Forms
 
       // Updates that arrive while the device is not claimed are ignored, so the rows stay empty
       // until a Claimed event with true comes in.
-      if (Clamed)
+      if (Claimed)
       {
         switch (item.Get_Type())
         {
