@@ -62,7 +62,7 @@ namespace ValvoVel.Forms.FunctionForms
 			TotalTotalTb.Text = "0";
 			TotalPaymentTb.Text = "0";
 			UpdateTotalLabel();
-			UpdateCahsInLabel();
+			UpdateCashInLabel();
 			UpdateVoidLabel();
 			UpdateMessageLabel();
 			UpdateNotPaidLabel();
@@ -282,7 +282,7 @@ namespace ValvoVel.Forms.FunctionForms
 			}
 		}
 
-		private void UpdateCahsInLabel()
+		private void UpdateCashInLabel()
 		{
 			// Shows the call as typed. Numeric arguments are left unquoted, unlike the string
 			// arguments in the other labels.
@@ -291,7 +291,7 @@ namespace ValvoVel.Forms.FunctionForms
 
 		private void CashInTb_TextChanged(object sender, EventArgs e)
 		{
-			UpdateCahsInLabel();
+			UpdateCashInLabel();
 		}
 
 		private void VoidRcptBtn_Click(object sender, EventArgs e)

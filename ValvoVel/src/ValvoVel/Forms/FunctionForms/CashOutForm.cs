@@ -956,7 +956,7 @@ namespace ValvoVel.Forms.FunctionForms
 			UpdateMessageLabel();
 			UpdateNotPaidLabel(); 
 			UpdateTaxIDLabel(); 
-			UpdateCahsInLabel();
+			UpdateCashOutLabel();
 			UpdateVoidLabel();
 
 			// The whole form follows DeviceEnabled. The per-button states below still apply once
@@ -972,7 +972,7 @@ namespace ValvoVel.Forms.FunctionForms
 			// copies must stay alike.
 			switch( mCO.PrinterState )
 			{
-				case 1:
+				case OPOS.CO.FPTR_PS_MONITOR:
 					BeginReceiptBtn.Enabled = true;
 					CashOutBtn.Enabled = false;
 					VoidRcptBtn.Enabled = false;
@@ -983,7 +983,7 @@ namespace ValvoVel.Forms.FunctionForms
 					EndRcptBtn.Enabled = false;
 				break;
 
-				case 2:
+				case OPOS.CO.FPTR_PS_FISCAL_RECEIPT:
 					BeginReceiptBtn.Enabled = false;
 					CashOutBtn.Enabled = true;
 					VoidRcptBtn.Enabled = true;
@@ -994,7 +994,7 @@ namespace ValvoVel.Forms.FunctionForms
 					EndRcptBtn.Enabled = false;
 				break;
 
-				case 3:
+				case OPOS.CO.FPTR_PS_FISCAL_RECEIPT_TOTAL:
 					BeginReceiptBtn.Enabled = false;
 					CashOutBtn.Enabled = false;
 					VoidRcptBtn.Enabled = true;
@@ -1005,7 +1005,7 @@ namespace ValvoVel.Forms.FunctionForms
 					EndRcptBtn.Enabled = false;
 				break;
 
-				case 4:
+				case OPOS.CO.FPTR_PS_FISCAL_RECEIPT_ENDING:
 					BeginReceiptBtn.Enabled = false;
 					CashOutBtn.Enabled = false;
 					VoidRcptBtn.Enabled = false;
@@ -1064,7 +1064,7 @@ namespace ValvoVel.Forms.FunctionForms
 					// Same table as in init. Change both together.
 					switch( item.As_PrinterState().value )
 					{
-						case 1:
+						case OPOS.CO.FPTR_PS_MONITOR:
 							BeginReceiptBtn.Enabled = true;
 							CashOutBtn.Enabled = false;
 							VoidRcptBtn.Enabled = false;
@@ -1075,7 +1075,7 @@ namespace ValvoVel.Forms.FunctionForms
 							EndRcptBtn.Enabled = false;
 						break;
 
-						case 2:
+						case OPOS.CO.FPTR_PS_FISCAL_RECEIPT:
 							BeginReceiptBtn.Enabled = false;
 							CashOutBtn.Enabled = true;
 							VoidRcptBtn.Enabled = true;
@@ -1086,7 +1086,7 @@ namespace ValvoVel.Forms.FunctionForms
 							EndRcptBtn.Enabled = false;
 						break;
 
-						case 3:
+						case OPOS.CO.FPTR_PS_FISCAL_RECEIPT_TOTAL:
 							BeginReceiptBtn.Enabled = false;
 							CashOutBtn.Enabled = false;
 							VoidRcptBtn.Enabled = true;
@@ -1097,7 +1097,7 @@ namespace ValvoVel.Forms.FunctionForms
 							EndRcptBtn.Enabled = false;
 						break;
 
-						case 4:
+						case OPOS.CO.FPTR_PS_FISCAL_RECEIPT_ENDING:
 							BeginReceiptBtn.Enabled = false;
 							CashOutBtn.Enabled = false;
 							VoidRcptBtn.Enabled = false;
@@ -1179,9 +1179,9 @@ namespace ValvoVel.Forms.FunctionForms
 				TotalPaymentTb.Text = total.ToString();
 				UpdateTotalLabel();
 			}
-			catch( FormatException FromatEx )
+			catch( FormatException FormatEx )
 			{
-				MessageBox.Show( FromatEx.Message, Strings.IDS_ERR_AMOUNT );
+				MessageBox.Show( FormatEx.Message, Strings.IDS_ERR_AMOUNT );
 			}
 			catch( ArgumentNullException ArgNullEx )
 			{
@@ -1196,14 +1196,14 @@ namespace ValvoVel.Forms.FunctionForms
 		/// <summary>
 		/// Shows the raw box text without validating it, so an empty box gives "printRecCash(  )".
 		/// </summary>
-		private void UpdateCahsInLabel()
+		private void UpdateCashOutLabel()
 		{
 			CashInLbl.Text = "printRecCash( " + CashOutTb.Text + " )";
 		}
 
 		private void CashOutTb_TextChanged(object sender, System.EventArgs e)
 		{
-			UpdateCahsInLabel();
+			UpdateCashOutLabel();
 		}
 
 		private void VoidRcptBtn_Click(object sender, System.EventArgs e)
@@ -1224,7 +1224,7 @@ namespace ValvoVel.Forms.FunctionForms
 		private void TotalBtn_Click(object sender, System.EventArgs e)
 		{
 			decimal payment = 0;
-			bool err_happend = false;
+			bool err_happened = false;
 			// This local shadows the field, so the total sent always comes from TotalTotalTb,
 			// never from the running sum.
 			decimal total = 0;
@@ -1233,20 +1233,20 @@ namespace ValvoVel.Forms.FunctionForms
 			{
 				total = decimal.Parse(TotalTotalTb.Text);
 			}
-			catch( FormatException FromatEx )
+			catch( FormatException FormatEx )
 			{
-				MessageBox.Show( FromatEx.Message, Strings.IDS_ERR_TOTAL );
-				err_happend = true;
+				MessageBox.Show( FormatEx.Message, Strings.IDS_ERR_TOTAL );
+				err_happened = true;
 			}
 			catch( ArgumentNullException ArgNullEx )
 			{
 				MessageBox.Show( ArgNullEx.Message, Strings.IDS_ERR_TOTAL );
-				err_happend = true;
+				err_happened = true;
 			}
 			catch( OverflowException OverFlowEx )
 			{
 				MessageBox.Show( OverFlowEx.Message, Strings.IDS_ERR_TOTAL );
-				err_happend = true;
+				err_happened = true;
 			}
 
 			// Payment is parsed even when total failed, so one click reports both bad fields. The
@@ -1255,23 +1255,23 @@ namespace ValvoVel.Forms.FunctionForms
 			{
 				payment = decimal.Parse(TotalPaymentTb.Text);
 			}
-			catch( FormatException FromatEx )
+			catch( FormatException FormatEx )
 			{
-				MessageBox.Show( FromatEx.Message, Strings.IDS_ERR_PAYMENT );
-				err_happend = true;
+				MessageBox.Show( FormatEx.Message, Strings.IDS_ERR_PAYMENT );
+				err_happened = true;
 			}
 			catch( ArgumentNullException ArgNullEx )
 			{
 				MessageBox.Show( ArgNullEx.Message, Strings.IDS_ERR_PAYMENT );
-				err_happend = true;
+				err_happened = true;
 			}
 			catch( OverflowException OverFlowEx )
 			{
 				MessageBox.Show( OverFlowEx.Message, Strings.IDS_ERR_PAYMENT );
-				err_happend = true;
+				err_happened = true;
 			}
 
-			if( !err_happend )
+			if( !err_happened )
 			{
 				// Set just before PrintRecTotal so the checkbox applies to this call.
 				mCO.SetCheckTotal(TotalCheckTotalCb.Checked);
@@ -1307,29 +1307,29 @@ namespace ValvoVel.Forms.FunctionForms
 		private void NotPaidBtn_Click(object sender, System.EventArgs e)
 		{
 			decimal amount = 0;
-			bool err_happend = false;
+			bool err_happened = false;
 			
 			try
 			{
 				amount = decimal.Parse(NotPaidAmountTb.Text);
 			}
-			catch( FormatException FromatEx )
+			catch( FormatException FormatEx )
 			{
-				MessageBox.Show( FromatEx.Message, Strings.IDS_ERR_AMOUNT );
-				err_happend = true;
+				MessageBox.Show( FormatEx.Message, Strings.IDS_ERR_AMOUNT );
+				err_happened = true;
 			}
 			catch( ArgumentNullException ArgNullEx )
 			{
 				MessageBox.Show( ArgNullEx.Message, Strings.IDS_ERR_AMOUNT );
-				err_happend = true;
+				err_happened = true;
 			}
 			catch( OverflowException OverFlowEx )
 			{
 				MessageBox.Show( OverFlowEx.Message, Strings.IDS_ERR_AMOUNT );
-				err_happend = true;
+				err_happened = true;
 			}
 
-			if( !err_happend )
+			if( !err_happened )
 			{
 				mCO.PrintRecNotPaid(NotPaidDescriptionTb.Text, amount);
 			}
