@@ -504,9 +504,9 @@ namespace ValvoVel.Forms.FunctionForms
         private void SubtotalBtn_Click(object sender, EventArgs e)
         {
             decimal Subtotal = 0;
-            bool Test = true;
+            bool ParseOk = true;
 
-            // A parse failure shows a message and sets Test to false, so nothing is sent to the
+            // A parse failure shows a message and sets ParseOk to false, so nothing is sent to the
             // printer.
             try
             {
@@ -516,20 +516,20 @@ namespace ValvoVel.Forms.FunctionForms
             catch (FormatException FormatEx)
             {
                 MessageBox.Show(FormatEx.Message, Strings.IDS_ERR_AMOUNT);
-                Test = false;
+                ParseOk = false;
             }
             catch (ArgumentNullException ArgumentNullEx)
             {
                 MessageBox.Show(ArgumentNullEx.Message, Strings.IDS_ERR_AMOUNT);
-                Test = false;
+                ParseOk = false;
             }
             catch (OverflowException OverflowEx)
             {
                 MessageBox.Show(OverflowEx.Message, Strings.IDS_ERR_AMOUNT);
-                Test = false;
+                ParseOk = false;
             }
 
-            if (Test)
+            if (ParseOk)
             {
                 // The check-total flag is set just before the call so that it applies to this
                 // subtotal.
@@ -557,7 +557,7 @@ namespace ValvoVel.Forms.FunctionForms
         private void SubtotalAdjBtn_Click(object sender, EventArgs e)
         {
             decimal Adjustment = 0;
-            bool Test = true;
+            bool ParseOk = true;
 
             try
             {
@@ -566,20 +566,20 @@ namespace ValvoVel.Forms.FunctionForms
             catch (FormatException FormatEx)
             {
                 MessageBox.Show(FormatEx.Message, Strings.IDS_ERR_QUANTITY);
-                Test = false;
+                ParseOk = false;
             }
             catch (ArgumentNullException ArgumentNullEx)
             {
                 MessageBox.Show(ArgumentNullEx.Message, Strings.IDS_ERR_QUANTITY);
-                Test = false;
+                ParseOk = false;
             }
             catch (OverflowException OverflowEx)
             {
                 MessageBox.Show(OverflowEx.Message, Strings.IDS_ERR_QUANTITY);
-                Test = false;
+                ParseOk = false;
             }
 
-            if (Test)
+            if (ParseOk)
             {
              	// The type sent is the one the chosen entry names, and the cases below read the
              	// same value as an ADJUSTMENT_TYPE.
@@ -703,7 +703,7 @@ namespace ValvoVel.Forms.FunctionForms
         private void VoidSubtotalAdjBtn_Click(object sender, EventArgs e)
         {
             decimal Adjustment = 0;
-            bool Test = true;
+            bool ParseOk = true;
 
             try
             {
@@ -712,20 +712,20 @@ namespace ValvoVel.Forms.FunctionForms
             catch (FormatException FormatEx)
             {
                 MessageBox.Show(FormatEx.Message, Strings.IDS_ERR_QUANTITY);
-                Test = false;
+                ParseOk = false;
             }
             catch (ArgumentNullException ArgumentNullEx)
             {
                 MessageBox.Show(ArgumentNullEx.Message, Strings.IDS_ERR_QUANTITY);
-                Test = false;
+                ParseOk = false;
             }
             catch (OverflowException OverflowEx)
             {
                 MessageBox.Show(OverflowEx.Message, Strings.IDS_ERR_QUANTITY);
-                Test = false;
+                ParseOk = false;
             }
 
-            if (Test)
+            if (ParseOk)
             {
                 // Voiding an adjustment reverses its sign: a voided discount is added back and a
                 // voided surcharge is taken off. The same type mapping applies. A percentage works
@@ -870,7 +870,7 @@ namespace ValvoVel.Forms.FunctionForms
         private void TotalBtn_Click(object sender, EventArgs e)
         {
             decimal Payment = 0;
-            bool Test = true;
+            bool ParseOk = true;
             decimal Total = 0;
 
             // Total and payment are parsed separately so that both errors can be shown; either
@@ -882,17 +882,17 @@ namespace ValvoVel.Forms.FunctionForms
             catch (FormatException FormatEx)
             {
                 MessageBox.Show(FormatEx.Message, Strings.IDS_ERR_TOTAL);
-                Test = false;
+                ParseOk = false;
             }
             catch (ArgumentNullException ArgumentNullEx)
             {
                 MessageBox.Show(ArgumentNullEx.Message, Strings.IDS_ERR_TOTAL);
-                Test = false;
+                ParseOk = false;
             }
             catch (OverflowException OverflowEx)
             {
                 MessageBox.Show(OverflowEx.Message, Strings.IDS_ERR_TOTAL);
-                Test = false;
+                ParseOk = false;
             }
 
             try
@@ -902,20 +902,20 @@ namespace ValvoVel.Forms.FunctionForms
             catch (FormatException FormatEx)
             {
                 MessageBox.Show(FormatEx.Message, Strings.IDS_ERR_PAYMENT);
-                Test = false;
+                ParseOk = false;
             }
             catch (ArgumentNullException ArgumentNullEx)
             {
                 MessageBox.Show(ArgumentNullEx.Message, Strings.IDS_ERR_PAYMENT);
-                Test = false;
+                ParseOk = false;
             }
             catch (OverflowException OverflowEx)
             {
                 MessageBox.Show(OverflowEx.Message, Strings.IDS_ERR_PAYMENT);
-                Test = false;
+                ParseOk = false;
             }
 
-            if (Test)
+            if (ParseOk)
             {
                 // The check-total flag is set just before the call so that it applies to this
                 // total.
@@ -954,34 +954,34 @@ namespace ValvoVel.Forms.FunctionForms
         /// <param name="e"></param>
         private void NotPaidBtn_Click(object sender, EventArgs e)
         {
-            decimal In = 0;
-            bool Test = true;
+            decimal Amount = 0;
+            bool ParseOk = true;
 
             try
             {
                 // Amount errors block the call; nothing on this form changes total for a not-paid
                 // line.
-                In = decimal.Parse(NotPaidAmountTb.Text);
+                Amount = decimal.Parse(NotPaidAmountTb.Text);
             }
             catch (FormatException FormatEx)
             {
                 MessageBox.Show(FormatEx.Message, Strings.IDS_ERR_AMOUNT);
-                Test = false;
+                ParseOk = false;
             }
             catch (ArgumentNullException ArgumentNullEx)
             {
                 MessageBox.Show(ArgumentNullEx.Message, Strings.IDS_ERR_AMOUNT);
-                Test = false;
+                ParseOk = false;
             }
             catch (OverflowException OverflowEx)
             {
                 MessageBox.Show(OverflowEx.Message, Strings.IDS_ERR_AMOUNT);
-                Test = false;
+                ParseOk = false;
             }
 
-            if (Test)
+            if (ParseOk)
             {
-                mCO.PrintRecNotPaid(NotPaidDescriptionTb.Text, In);
+                mCO.PrintRecNotPaid(NotPaidDescriptionTb.Text, Amount);
             }
         }
 
