@@ -306,15 +306,15 @@ namespace ValvoVel.Forms.FunctionForms
             // previous answer.
             richTextBox2.Text = "";
             string od;
-            int oldOptArgs = 0;
+            int optArgs = 0;
             // When nothing is selected, 0 is sent as the optional argument. init empties
             // OptArgsCB, so a device that was just initialised sends 0 until an item with
             // arguments is picked.
             if (OptArgsCB.SelectedItem != null)
-                oldOptArgs = (int)OptArgsCB.SelectedItem;
+                optArgs = (int)OptArgsCB.SelectedItem;
             // The optional argument is passed by ref, so the driver may write a value back into
-            // oldOptArgs. That value is not shown.
-            mCO.GetData((int)DataItemCB.SelectedItem , ref oldOptArgs, out od);
+            // optArgs. That value is not shown.
+            mCO.GetData((int)DataItemCB.SelectedItem , ref optArgs, out od);
             if (mCO.ResultCode == OPOS.CO.OPOS_SUCCESS)
             {
                 // The output is the label, " : " and the value. For the tender item with cash as

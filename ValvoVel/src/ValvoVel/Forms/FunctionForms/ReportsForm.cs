@@ -82,11 +82,9 @@ namespace ValvoVel.Forms.FunctionForms
             else
                 Enabled = false;
 
-            int st;
             // PrinterState is checked last, so it overrides the DeviceEnabled result. Only state 1
             // leaves the form enabled.
-            st =mCO.PrinterState ;
-            if (st == 1)
+            if (mCO.PrinterState == CO.FPTR_PS_MONITOR)
             {
                 Enabled = true;
                 return;
