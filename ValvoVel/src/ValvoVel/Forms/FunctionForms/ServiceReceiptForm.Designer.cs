@@ -1385,15 +1385,15 @@ namespace ValvoVel.Forms.FunctionForms
 
             if (mCO.CapAmountAdjustment)
             {
-                AdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT).ToString());
+                AdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT.ToString());
                 if (mCO.CapPositiveAdjustment)
-                    AdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE).ToString());
+                    AdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE.ToString());
             }
             if (mCO.CapPercentAdjustment)
             {
-                AdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT).ToString());
+                AdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT.ToString());
                 if (mCO.CapPositiveAdjustment)
-                    AdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE).ToString());
+                    AdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE.ToString());
             }
             if (AdjTypeCb.Items.Count != 0)
             {
@@ -1402,22 +1402,22 @@ namespace ValvoVel.Forms.FunctionForms
 
             if (mCO.CapPackageAdjustment)
             {
-                PackageAdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT).ToString());
-                PackageAdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE).ToString());
+                PackageAdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT.ToString());
+                PackageAdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE.ToString());
                 PackageAdjTypeCb.SelectedIndex = 0;
             }
 
             if (mCO.CapSubAmountAdjustment)
             {
-                SubtotalAdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT).ToString());
+                SubtotalAdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT.ToString());
                 if (mCO.CapPositiveSubtotalAdjustment)
-                    SubtotalAdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE).ToString());
+                    SubtotalAdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE.ToString());
             }
             if (mCO.CapSubPercentAdjustment)
             {
-                SubtotalAdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT).ToString());
+                SubtotalAdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT.ToString());
                 if (mCO.CapPositiveSubtotalAdjustment)
-                    SubtotalAdjTypeCb.Items.Add(((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE).ToString());
+                    SubtotalAdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE.ToString());
             }
             if (SubtotalAdjTypeCb.Items.Count != 0)
             {
@@ -1437,7 +1437,7 @@ namespace ValvoVel.Forms.FunctionForms
                 Enabled = false;
             switch (mCO.PrinterState)
             {
-                case ((int)OPOS.PrinterStates.FPTR_PS_MONITOR):
+                case OPOS.PrinterStates.FPTR_PS_MONITOR:
                     BeginReceiptBtn.Enabled = true;
                     VoidItemBtn.Enabled = false;
                     PrintItemBtn.Enabled = false;
@@ -1456,7 +1456,7 @@ namespace ValvoVel.Forms.FunctionForms
                     MessageBtn.Enabled = false;
                     EndRcptBtn.Enabled = false;
                     break;
-                case ((int)OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT):
+                case OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT:
                     BeginReceiptBtn.Enabled = false;
                     VoidItemBtn.Enabled = true;
                     PrintItemBtn.Enabled = true;
@@ -1474,7 +1474,7 @@ namespace ValvoVel.Forms.FunctionForms
                     MessageBtn.Enabled = false;
                     EndRcptBtn.Enabled = false;
                     break;
-                case ((int)OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_TOTAL):
+                case OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_TOTAL:
                     BeginReceiptBtn.Enabled = false;
                     VoidItemBtn.Enabled = false;
                     PrintItemBtn.Enabled = false;
@@ -1493,7 +1493,7 @@ namespace ValvoVel.Forms.FunctionForms
                     MessageBtn.Enabled = false;
                     EndRcptBtn.Enabled = false;
                     break;
-                case ((int)OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_ENDING):
+                case OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_ENDING:
                     BeginReceiptBtn.Enabled = false;
                     VoidItemBtn.Enabled = false;
                     PrintItemBtn.Enabled = false;
@@ -1543,24 +1543,21 @@ namespace ValvoVel.Forms.FunctionForms
                     break;
 
                 case OPOS.item_container.ITEM_TYPE.Claimed:
-                    OPOS.item_container.Claimed pClaimed = item.As_Claimed ();
-                    if (pClaimed.value)
+                    if (item.As_Claimed ().value)
                         init();
                     break;
 
                 case OPOS.item_container.ITEM_TYPE.DeviceEnabled:
-                    OPOS.item_container.DeviceEnabled pDeviceEnable = item.As_DeviceEnabled ();
-                    if (pDeviceEnable.value)
+                    if (item.As_DeviceEnabled ().value)
                         Enabled = true;
                     else
                         Enabled = false;
                     break;
 
                 case OPOS.item_container.ITEM_TYPE.PrinterState:
-                    OPOS.item_container.PrinterState pPrinterState = item.As_PrinterState ();
-                    switch (pPrinterState.value)
+                    switch (item.As_PrinterState ().value)
                     {
-                        case ((int)OPOS.PrinterStates.FPTR_PS_MONITOR):
+                        case OPOS.PrinterStates.FPTR_PS_MONITOR:
                             BeginReceiptBtn.Enabled = true;
                             VoidItemBtn.Enabled = false;
                             PrintItemBtn.Enabled = false;
@@ -1580,7 +1577,7 @@ namespace ValvoVel.Forms.FunctionForms
                             EndRcptBtn.Enabled = false;
                             break;
 
-                        case ((int)OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT):
+                        case OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT:
                             BeginReceiptBtn.Enabled = false;
                             VoidItemBtn.Enabled = true;
                             PrintItemBtn.Enabled = true;
@@ -1599,7 +1596,7 @@ namespace ValvoVel.Forms.FunctionForms
                             EndRcptBtn.Enabled = false;
                             break;
 
-                        case ((int)OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_TOTAL):
+                        case OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_TOTAL:
                             BeginReceiptBtn.Enabled = false;
                             VoidItemBtn.Enabled = false;
                             PrintItemBtn.Enabled = false;
@@ -1618,7 +1615,7 @@ namespace ValvoVel.Forms.FunctionForms
                             MessageBtn.Enabled = false;
                             EndRcptBtn.Enabled = false;
                             break;
-                        case ((int)OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_ENDING):
+                        case OPOS.PrinterStates.FPTR_PS_FISCAL_RECEIPT_ENDING:
                             BeginReceiptBtn.Enabled = false;
                             VoidItemBtn.Enabled = false;
                             PrintItemBtn.Enabled = false;
@@ -1669,8 +1666,8 @@ namespace ValvoVel.Forms.FunctionForms
 
         private void BeginReceiptBtn_Click(object sender, System.EventArgs e)
         {
-            mCO.SetFiscalReceiptType((int)OPOS.FISCALRECEIPTTYPES.FPTR_RT_SERVICE);
-            if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
+            mCO.SetFiscalReceiptType(OPOS.FISCALRECEIPTTYPES.FPTR_RT_SERVICE);
+            if (mCO.ResultCode == OPOS.Errors.OPOS_SUCCESS)
                 mCO.BeginFiscalReceipt(PrintHeaderCb.Checked);
         }
 
@@ -1704,7 +1701,7 @@ namespace ValvoVel.Forms.FunctionForms
 
                 if (!mCO.AsyncMode)
                 {
-                    if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
+                    if (mCO.ResultCode == OPOS.Errors.OPOS_SUCCESS)
                     {
                         if (unitprice == 0)
                         {
@@ -1783,7 +1780,7 @@ namespace ValvoVel.Forms.FunctionForms
                    ItemVatInfoCb.SelectedIndex, unitprice, ItemUnitNameTb.Text);
                 if (!mCO.AsyncMode)
                 {
-                    if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
+                    if (mCO.ResultCode == OPOS.Errors.OPOS_SUCCESS)
                     {
                         if (unitprice == 0)
                         {
@@ -1907,22 +1904,22 @@ namespace ValvoVel.Forms.FunctionForms
                 mCO.PrintRecItemAdjustment(AdjustmentType(AdjTypeCb), AdjDescriptionTb.Text, amount, AdjVatInfoCb.SelectedIndex);
                 if (!mCO.AsyncMode)
                 {
-                    if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
+                    if (mCO.ResultCode == OPOS.Errors.OPOS_SUCCESS)
                     {
                         switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                         {
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                                 decimal x = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
                                 LastItemTotal -= x;
                                 Total_total_decimal -= x;
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                                 decimal y = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
                                 LastItemTotal += y;
                                 Total_total_decimal += y;
@@ -1939,18 +1936,18 @@ namespace ValvoVel.Forms.FunctionForms
                 {
                     switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                     {
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                             decimal x = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
                             LastItemTotal -= x;
                             Total_total_decimal -= x;
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                             decimal y = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
                             LastItemTotal += y;
                             Total_total_decimal += y;
@@ -1993,22 +1990,22 @@ namespace ValvoVel.Forms.FunctionForms
                 mCO.PrintRecItemAdjustmentVoid(AdjustmentType(AdjTypeCb), AdjDescriptionTb.Text, amount, AdjVatInfoCb.SelectedIndex);
                 if (!mCO.AsyncMode)
                 {
-                    if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
+                    if (mCO.ResultCode == OPOS.Errors.OPOS_SUCCESS)
                     {
                         switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                         {
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                                 decimal x = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
                                 LastItemTotal += Math.Round(x, DecimalPlaces);
                                 Total_total_decimal += Math.Round(x, DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                                 decimal y = LastItemTotal - Math.Round(LastItemTotal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
                                 LastItemTotal -= Math.Round(y, DecimalPlaces);
                                 Total_total_decimal -= Math.Round(y, DecimalPlaces);
@@ -2025,18 +2022,18 @@ namespace ValvoVel.Forms.FunctionForms
                 {
                     switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(AdjTypeCb))
                     {
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                             decimal x = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
                             LastItemTotal += Math.Round(x, DecimalPlaces);
                             Total_total_decimal += Math.Round(x, DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                             decimal y = LastItemTotal - Math.Round(LastItemTotal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
                             LastItemTotal -= Math.Round(y, DecimalPlaces);
                             Total_total_decimal -= Math.Round(y, DecimalPlaces);
@@ -2195,21 +2192,21 @@ namespace ValvoVel.Forms.FunctionForms
                 mCO.PrintRecSubtotalAdjustment(AdjustmentType(SubtotalAdjTypeCb), SubtotalAdjDescriptionTb.Text, amount);
                 if (!mCO.AsyncMode)
                 {
-                    if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
+                    if (mCO.ResultCode == OPOS.Errors.OPOS_SUCCESS)
                     {
                         switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                         {
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                                 decimal x = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
                                 Total_total_decimal -= x;
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                                 decimal y = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
                                 Total_total_decimal += y;
                                 break;
@@ -2225,17 +2222,17 @@ namespace ValvoVel.Forms.FunctionForms
                 {
                     switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                     {
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                             decimal x = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
                             Total_total_decimal -= x;
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                             decimal y = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
                             Total_total_decimal += y;
                             break;
@@ -2276,21 +2273,21 @@ namespace ValvoVel.Forms.FunctionForms
                 mCO.PrintRecSubtotalAdjustVoid(AdjustmentType(SubtotalAdjTypeCb), amount);
                 if (!mCO.AsyncMode)
                 {
-                    if (mCO.ResultCode == (int)OPOS.Errors.OPOS_SUCCESS)
+                    if (mCO.ResultCode == OPOS.Errors.OPOS_SUCCESS)
                     {
                         switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                         {
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                                 decimal x = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
                                 Total_total_decimal += x;
                                 break;
-                            case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                            case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                                 decimal y = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
                                 Total_total_decimal -= y;
                                 break;
@@ -2306,17 +2303,17 @@ namespace ValvoVel.Forms.FunctionForms
                 {
                     switch ((OPOS.ADJUSTMENT_TYPE)AdjustmentType(SubtotalAdjTypeCb))
                     {
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_DISCOUNT:
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_AMOUNT_SURCHARGE:
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
                             decimal x = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
                             Total_total_decimal += x;
                             break;
-                        case ((OPOS.ADJUSTMENT_TYPE)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE):
+                        case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
                             decimal y = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
                             Total_total_decimal -= y;
                             break;
