@@ -2708,7 +2708,7 @@ namespace ValvoVel.Forms.FunctionForms {
             }
             #endregion
 
-            #region PercetAdjustment
+            #region PercentAdjustment
             if (mCO.CapPercentAdjustment) {
                 AdjTypeCb.Items.Add(OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT.ToString());
                 if (mCO.CapPositiveAdjustment)
@@ -3092,7 +3092,7 @@ namespace ValvoVel.Forms.FunctionForms {
                 mCO.PrintRecItemVoid(
                      Item_description
                     , item_Price
-                    , (int)((int)(item_quantity * (decimal)System.Math.Pow(10, QttDecimalPlaces)))
+                    , (int)(item_quantity * (decimal)System.Math.Pow(10, QttDecimalPlaces))
                     , Item_VatInfoIndex
                     , item_unitPrice
                     , Item_unitName);
@@ -3249,7 +3249,7 @@ namespace ValvoVel.Forms.FunctionForms {
                 mCO.PrintRecItemFuel(
                   FuelItem_description
                   , item_Price
-                  , (int)((int)(item_quantity * (decimal)System.Math.Pow(10, QttDecimalPlaces)))
+                  , (int)(item_quantity * (decimal)System.Math.Pow(10, QttDecimalPlaces))
                   , FuelItem_VatInfoIndex
                   , item_unitPrice
                   , FuelItem_unitName
@@ -3433,7 +3433,7 @@ namespace ValvoVel.Forms.FunctionForms {
 
         private void ItemAdjBtn_Click(object sender, System.EventArgs e) {
             decimal itemAdj_amount = 0;
-            decimal subTotal = 0;
+            decimal adjustment = 0;
             bool isOk = true;
 
             // Only the three exceptions decimal.Parse can throw are caught. ArgumentNullException
@@ -3476,14 +3476,14 @@ namespace ValvoVel.Forms.FunctionForms {
                                 // 0.15. LastItemTotal becomes 1.37 and the total drops by 0.15. A
                                 // second percentage adjustment is based on the already reduced
                                 // 1.37.
-                                subTotal = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
-                                LastItemTotal -= subTotal;
-                                Total_total_decimal -= subTotal;
+                                adjustment = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
+                                LastItemTotal -= adjustment;
+                                Total_total_decimal -= adjustment;
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                subTotal = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
-                                LastItemTotal += subTotal;
-                                Total_total_decimal += subTotal;
+                                adjustment = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
+                                LastItemTotal += adjustment;
+                                Total_total_decimal += adjustment;
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -3504,14 +3504,14 @@ namespace ValvoVel.Forms.FunctionForms {
                             Total_total_decimal += System.Math.Round(System.Math.Round(itemAdj_amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            subTotal = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
-                            LastItemTotal -= subTotal;
-                            Total_total_decimal -= subTotal;
+                            adjustment = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
+                            LastItemTotal -= adjustment;
+                            Total_total_decimal -= adjustment;
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            subTotal = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
-                            LastItemTotal += subTotal;
-                            Total_total_decimal += subTotal;
+                            adjustment = System.Math.Round((LastItemTotal / 100) * (System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
+                            LastItemTotal += adjustment;
+                            Total_total_decimal += adjustment;
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -3527,7 +3527,7 @@ namespace ValvoVel.Forms.FunctionForms {
 
         private void VoidItemAdjBtn_Click(object sender, System.EventArgs e) {
             decimal itemAdj_amount = 0;
-            decimal subTotal = 0;
+            decimal adjustment = 0;
 
             bool isOk = true;
 
@@ -3564,14 +3564,14 @@ namespace ValvoVel.Forms.FunctionForms {
                                 // 1.37 * 100 / 90 = 1.5222, minus 1.37 gives 0.1522, which rounds
                                 // to 0.15 and restores 1.52. A value of 100 left nothing to work
                                 // back from, so nothing is restored.
-                                subTotal = itemAdj_amount == 100 ? 0 : LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
-                                LastItemTotal += System.Math.Round(subTotal, DecimalPlaces);
-                                Total_total_decimal += System.Math.Round(subTotal, DecimalPlaces);
+                                adjustment = itemAdj_amount == 100 ? 0 : LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
+                                LastItemTotal += System.Math.Round(adjustment, DecimalPlaces);
+                                Total_total_decimal += System.Math.Round(adjustment, DecimalPlaces);
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                subTotal = LastItemTotal - System.Math.Round(LastItemTotal * 100 / (100 + System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
-                                LastItemTotal -= System.Math.Round(subTotal, DecimalPlaces);
-                                Total_total_decimal -= System.Math.Round(subTotal, DecimalPlaces);
+                                adjustment = LastItemTotal - System.Math.Round(LastItemTotal * 100 / (100 + System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
+                                LastItemTotal -= System.Math.Round(adjustment, DecimalPlaces);
+                                Total_total_decimal -= System.Math.Round(adjustment, DecimalPlaces);
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -3592,14 +3592,14 @@ namespace ValvoVel.Forms.FunctionForms {
                             Total_total_decimal -= System.Math.Round(System.Math.Round(itemAdj_amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            subTotal = itemAdj_amount == 100 ? 0 : LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
-                            LastItemTotal += System.Math.Round(subTotal, DecimalPlaces);
-                            Total_total_decimal += System.Math.Round(subTotal, DecimalPlaces);
+                            adjustment = itemAdj_amount == 100 ? 0 : LastItemTotal * 100 / (100 - itemAdj_amount) - LastItemTotal;
+                            LastItemTotal += System.Math.Round(adjustment, DecimalPlaces);
+                            Total_total_decimal += System.Math.Round(adjustment, DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            subTotal = LastItemTotal - System.Math.Round(LastItemTotal * 100 / (100 + System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
-                            LastItemTotal -= System.Math.Round(subTotal, DecimalPlaces);
-                            Total_total_decimal -= System.Math.Round(subTotal, DecimalPlaces);
+                            adjustment = LastItemTotal - System.Math.Round(LastItemTotal * 100 / (100 + System.Math.Round(itemAdj_amount, 4)), DecimalPlaces);
+                            LastItemTotal -= System.Math.Round(adjustment, DecimalPlaces);
+                            Total_total_decimal -= System.Math.Round(adjustment, DecimalPlaces);
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();
