@@ -727,7 +727,7 @@ namespace ValvoVel.Forms
                     case OPOS.item_container.ITEM_TYPE.ResultCode:
                         // 0 is treated as success and skipped. Any other value is shown by its
                         // ERROR_CODE name, or as a number if it has no name.
-                        if (item.As_ResultCode().value != 0)
+                        if (item.As_ResultCode().value != OPOS.CO.OPOS_SUCCESS)
                         {
                             txt = item.Get_Type().ToString();
                             txt += " = " + ((OPOS.ERROR_CODE)item.As_ResultCode().value).ToString();
@@ -736,7 +736,7 @@ namespace ValvoVel.Forms
                         }
                         break;
                     case OPOS.item_container.ITEM_TYPE.ResultCodeEx:
-                        if (item.As_ResultCodeEx().value != 0)
+                        if (item.As_ResultCodeEx().value != OPOS.CO.OPOS_SUCCESS)
                         {
                             txt = item.Get_Type().ToString();
                             txt += " = " + ((OPOS.ERROR_CODE)item.As_ResultCodeEx().value).ToString();
