@@ -3749,12 +3749,12 @@ namespace ValvoVel.Forms.FunctionForms {
                                 // The percentage is taken from the running total of the whole
                                 // receipt at this moment. For example, 5% of 10.00 is 0.50,
                                 // leaving 9.50.
-                                decimal Item_DiscountPercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
-                                Total_total_decimal -= Item_DiscountPercentage;
+                                decimal discount = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                                Total_total_decimal -= discount;
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                decimal Item_ChargePercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
-                                Total_total_decimal += Item_ChargePercentage;
+                                decimal surcharge = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                                Total_total_decimal += surcharge;
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -3775,12 +3775,12 @@ namespace ValvoVel.Forms.FunctionForms {
                             Total_total_decimal += System.Math.Round(System.Math.Round(subtotalAdjAmount, DecimalPlaces), DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            decimal Item_DiscountPercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
-                            Total_total_decimal -= Item_DiscountPercentage;
+                            decimal discount = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                            Total_total_decimal -= discount;
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            decimal Item_ChargePercentage = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
-                            Total_total_decimal += Item_ChargePercentage;
+                            decimal surcharge = System.Math.Round(Total_total_decimal / 100 * (System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                            Total_total_decimal += surcharge;
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -3828,12 +3828,12 @@ namespace ValvoVel.Forms.FunctionForms {
                                 Total_total_decimal -= System.Math.Round(System.Math.Round(subtotalAdjAmount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                                decimal Item_DiscountPercentage = subtotalAdjAmount == 100 ? 0 : System.Math.Round(Total_total_decimal * 100 / (100 - subtotalAdjAmount) - Total_total_decimal, DecimalPlaces);
-                                Total_total_decimal += Item_DiscountPercentage;
+                                decimal discount = subtotalAdjAmount == 100 ? 0 : System.Math.Round(Total_total_decimal * 100 / (100 - subtotalAdjAmount) - Total_total_decimal, DecimalPlaces);
+                                Total_total_decimal += discount;
                                 break;
                             case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                decimal Item_ChargePercentage = Total_total_decimal - System.Math.Round(Total_total_decimal * 100 / (100 + System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
-                                Total_total_decimal -= Item_ChargePercentage;
+                                decimal surcharge = Total_total_decimal - System.Math.Round(Total_total_decimal * 100 / (100 + System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                                Total_total_decimal -= surcharge;
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -3853,12 +3853,12 @@ namespace ValvoVel.Forms.FunctionForms {
                             Total_total_decimal -= System.Math.Round(System.Math.Round(subtotalAdjAmount, DecimalPlaces), DecimalPlaces);
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            decimal Item_DiscountPercentage = subtotalAdjAmount == 100 ? 0 : System.Math.Round(Total_total_decimal * 100 / (100 - subtotalAdjAmount) - Total_total_decimal, DecimalPlaces);
-                            Total_total_decimal += Item_DiscountPercentage;
+                            decimal discount = subtotalAdjAmount == 100 ? 0 : System.Math.Round(Total_total_decimal * 100 / (100 - subtotalAdjAmount) - Total_total_decimal, DecimalPlaces);
+                            Total_total_decimal += discount;
                             break;
                         case (int)OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            decimal Item_ChargePercentage = Total_total_decimal - System.Math.Round(Total_total_decimal * 100 / (100 + System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
-                            Total_total_decimal -= Item_ChargePercentage;
+                            decimal surcharge = Total_total_decimal - System.Math.Round(Total_total_decimal * 100 / (100 + System.Math.Round(subtotalAdjAmount, 4)), DecimalPlaces);
+                            Total_total_decimal -= surcharge;
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();

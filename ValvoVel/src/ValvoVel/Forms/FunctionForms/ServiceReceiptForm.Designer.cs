@@ -1915,14 +1915,14 @@ namespace ValvoVel.Forms.FunctionForms
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                                decimal x = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
-                                LastItemTotal -= x;
-                                Total_total_decimal -= x;
+                                decimal discount = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
+                                LastItemTotal -= discount;
+                                Total_total_decimal -= discount;
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                decimal y = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
-                                LastItemTotal += y;
-                                Total_total_decimal += y;
+                                decimal surcharge = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
+                                LastItemTotal += surcharge;
+                                Total_total_decimal += surcharge;
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -1943,14 +1943,14 @@ namespace ValvoVel.Forms.FunctionForms
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            decimal x = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
-                            LastItemTotal -= x;
-                            Total_total_decimal -= x;
+                            decimal discount = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
+                            LastItemTotal -= discount;
+                            Total_total_decimal -= discount;
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            decimal y = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
-                            LastItemTotal += y;
-                            Total_total_decimal += y;
+                            decimal surcharge = Math.Round((LastItemTotal / 100) * Math.Round(amount, 4), DecimalPlaces);
+                            LastItemTotal += surcharge;
+                            Total_total_decimal += surcharge;
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -2001,14 +2001,14 @@ namespace ValvoVel.Forms.FunctionForms
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                                decimal x = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
-                                LastItemTotal += Math.Round(x, DecimalPlaces);
-                                Total_total_decimal += Math.Round(x, DecimalPlaces);
+                                decimal discount = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
+                                LastItemTotal += Math.Round(discount, DecimalPlaces);
+                                Total_total_decimal += Math.Round(discount, DecimalPlaces);
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                decimal y = LastItemTotal - Math.Round(LastItemTotal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
-                                LastItemTotal -= Math.Round(y, DecimalPlaces);
-                                Total_total_decimal -= Math.Round(y, DecimalPlaces);
+                                decimal surcharge = LastItemTotal - Math.Round(LastItemTotal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
+                                LastItemTotal -= Math.Round(surcharge, DecimalPlaces);
+                                Total_total_decimal -= Math.Round(surcharge, DecimalPlaces);
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -2029,14 +2029,14 @@ namespace ValvoVel.Forms.FunctionForms
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            decimal x = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
-                            LastItemTotal += Math.Round(x, DecimalPlaces);
-                            Total_total_decimal += Math.Round(x, DecimalPlaces);
+                            decimal discount = amount == 100 ? 0 : LastItemTotal * 100 / (100 - amount) - LastItemTotal;
+                            LastItemTotal += Math.Round(discount, DecimalPlaces);
+                            Total_total_decimal += Math.Round(discount, DecimalPlaces);
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            decimal y = LastItemTotal - Math.Round(LastItemTotal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
-                            LastItemTotal -= Math.Round(y, DecimalPlaces);
-                            Total_total_decimal -= Math.Round(y, DecimalPlaces);
+                            decimal surcharge = LastItemTotal - Math.Round(LastItemTotal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
+                            LastItemTotal -= Math.Round(surcharge, DecimalPlaces);
+                            Total_total_decimal -= Math.Round(surcharge, DecimalPlaces);
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -2203,12 +2203,12 @@ namespace ValvoVel.Forms.FunctionForms
                                 Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                                decimal x = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
-                                Total_total_decimal -= x;
+                                decimal discount = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                                Total_total_decimal -= discount;
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                decimal y = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
-                                Total_total_decimal += y;
+                                decimal surcharge = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                                Total_total_decimal += surcharge;
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -2229,12 +2229,12 @@ namespace ValvoVel.Forms.FunctionForms
                             Total_total_decimal += Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            decimal x = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
-                            Total_total_decimal -= x;
+                            decimal discount = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                            Total_total_decimal -= discount;
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            decimal y = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
-                            Total_total_decimal += y;
+                            decimal surcharge = Math.Round(Total_total_decimal / 100 * Math.Round(amount, 4), DecimalPlaces);
+                            Total_total_decimal += surcharge;
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -2284,12 +2284,12 @@ namespace ValvoVel.Forms.FunctionForms
                                 Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                                decimal x = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
-                                Total_total_decimal += x;
+                                decimal discount = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
+                                Total_total_decimal += discount;
                                 break;
                             case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                                decimal y = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
-                                Total_total_decimal -= y;
+                                decimal surcharge = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
+                                Total_total_decimal -= surcharge;
                                 break;
                         }
                         TotalPaymentTb.Text = Total_total_decimal.ToString();
@@ -2310,12 +2310,12 @@ namespace ValvoVel.Forms.FunctionForms
                             Total_total_decimal -= Math.Round(Math.Round(amount, DecimalPlaces), DecimalPlaces);
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_DISCOUNT:
-                            decimal x = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
-                            Total_total_decimal += x;
+                            decimal discount = amount == 100 ? 0 : Math.Round(Total_total_decimal * 100 / (100 - amount) - Total_total_decimal, DecimalPlaces);
+                            Total_total_decimal += discount;
                             break;
                         case OPOS.ADJUSTMENT_TYPE.FPTR_AT_PERCENTAGE_SURCHARGE:
-                            decimal y = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
-                            Total_total_decimal -= y;
+                            decimal surcharge = Total_total_decimal - Math.Round(Total_total_decimal * 100 / (100 + Math.Round(amount, 4)), DecimalPlaces);
+                            Total_total_decimal -= surcharge;
                             break;
                     }
                     TotalPaymentTb.Text = Total_total_decimal.ToString();
