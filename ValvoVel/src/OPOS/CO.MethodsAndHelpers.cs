@@ -254,7 +254,7 @@ namespace OPOS
         /// Fills the combo box with the device's predefined payment lines (PredefinedPaymentLines,
         /// comma separated), once each however often the forms read the device again.
         /// </summary>
-        public void FillPredefinedPaymenLines(ComboBox cb)
+        public void FillPredefinedPaymentLines(ComboBox cb)
         {
             cb.Items.Clear();
             foreach (string line in PredefinedPaymentLines.Split(','))

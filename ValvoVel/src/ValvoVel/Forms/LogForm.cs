@@ -476,7 +476,7 @@ namespace ValvoVel.Forms
                 case OPOS.item_container.ITEM_TYPE.DeviceEnabled: txt += " = " + item.As_DeviceEnabled().value.ToString().ToLower() + ";"; break;
                 case OPOS.item_container.ITEM_TYPE.FreezeEvents: txt += " = " + item.As_FreezeEvents().value.ToString().ToLower() + ";"; break;
                 case OPOS.item_container.ITEM_TYPE.OutputID: txt += " = " + item.As_OutputID().value.ToString() + ";"; break;
-                case OPOS.item_container.ITEM_TYPE.PowerNotify: txt += " = " + ((OPOS.POWER_NOTTIFY)item.As_PowerNotify().value).ToString() + ";"; break;
+                case OPOS.item_container.ITEM_TYPE.PowerNotify: txt += " = " + ((OPOS.POWER_NOTIFY)item.As_PowerNotify().value).ToString() + ";"; break;
                 case OPOS.item_container.ITEM_TYPE.PowerState: txt += " = " + ((OPOS.POWER_STATE)item.As_PowerState().value).ToString() + ";"; break;
                 case OPOS.item_container.ITEM_TYPE.State: txt += " = " + ((OPOS.STATE)item.As_State().value).ToString() + ";"; break;
                 // String values are wrapped in quotes. Numbers and enumeration names are not.

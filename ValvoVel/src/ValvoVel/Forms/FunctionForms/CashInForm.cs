@@ -56,7 +56,7 @@ namespace ValvoVel.Forms.FunctionForms
 		private void init()
 		{
 			// predefined lines in combobox 
-			mCO.FillPredefinedPaymenLines(TotalDescCb);
+			mCO.FillPredefinedPaymentLines(TotalDescCb);
 			// The total and payment boxes go back to "0" here, but the running-total field keeps
 			// its value until the next begin.
 			TotalTotalTb.Text = "0";

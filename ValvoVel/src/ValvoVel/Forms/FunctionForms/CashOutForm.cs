@@ -944,7 +944,7 @@ namespace ValvoVel.Forms.FunctionForms
 		private void init()
 		{
 			// Initialize all combo-boxes
-			mCO.FillPredefinedPaymenLines(TotalDescCb);
+			mCO.FillPredefinedPaymentLines(TotalDescCb);
 
 			// Initialize all values
 			TotalTotalTb.Text = "0";

@@ -100,7 +100,7 @@ namespace ValvoVel.Forms.FunctionForms
                 
             }
 
-            mCO.FillPredefinedPaymenLines(TotalDescCb);
+            mCO.FillPredefinedPaymentLines(TotalDescCb);
             
 //	Load the Subtotal Adjustment Restrictions based on the capabilities.
             //

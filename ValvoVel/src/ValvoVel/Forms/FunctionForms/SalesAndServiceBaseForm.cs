@@ -2753,7 +2753,7 @@ namespace ValvoVel.Forms.FunctionForms {
             }
 
             // TotalDescCb was cleared above and is refilled here from the device object.
-            mCO.FillPredefinedPaymenLines(TotalDescCb);
+            mCO.FillPredefinedPaymentLines(TotalDescCb);
 
             // Groups for calls the device does not report as supported are switched off as a
             // whole, overriding the button states set below; the others are switched on again.

@@ -1423,7 +1423,7 @@ namespace ValvoVel.Forms.FunctionForms
             {
                 SubtotalAdjTypeCb.SelectedIndex = 0;
             }
-            mCO.FillPredefinedPaymenLines(TotalDescCb);
+            mCO.FillPredefinedPaymentLines(TotalDescCb);
 
             PackageAdjGB.Enabled = mCO.CapPackageAdjustment;
             MessageGB.Enabled = mCO.CapAdditionalLines;
