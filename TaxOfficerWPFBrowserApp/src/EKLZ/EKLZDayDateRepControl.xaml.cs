@@ -6,10 +6,10 @@ using TaxOfficerBusinessLogic;
 
 namespace TaxOfficerWPFBrowserApp.EKLZ
 {
-    public partial class EKLZDayDateReprControl : UserControl
+    public partial class EKLZDayDateRepControl : UserControl
     {
         protected TaxOfficerBusiness TOBLogic;
-        public EKLZDayDateReprControl()
+        public EKLZDayDateRepControl()
         {
             InitializeComponent();
         }
